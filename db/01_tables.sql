@@ -1,0 +1,393 @@
+-- MilaRia 数据库表（MariaDB），依据 002_PrileLin 的读写语句整理。
+-- 约定：int -> INT，string -> VARCHAR/TEXT (utf8mb4)，DateTime -> DATETIME，
+-- bool -> TINYINT(1)，decimal -> DECIMAL(19,4)，byte[] -> LONGBLOB，identity -> AUTO_INCREMENT。
+-- 以强制转换读取的列为 NOT NULL（或带默认值）。
+
+-- 用户
+CREATE TABLE Users (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_UserName VARCHAR(50) NOT NULL,
+    D_Password VARCHAR(100) NOT NULL,
+    D_UserType INT NOT NULL
+);
+
+CREATE TABLE UserType (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_TypeName VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE UserSelfInfo (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_UId INT NOT NULL,
+    D_Email VARCHAR(100) NULL,
+    D_Audit TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- 用户余额（SqlDependency 监视的表）
+CREATE TABLE UserMoney (
+    D_ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_Money DECIMAL(19,4) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE RechargeType (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Name VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE RechargeState (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Name VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE UserRechargeRecord (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_Money DECIMAL(19,4) NOT NULL DEFAULT 0,
+    D_DateTime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    D_RechargeTypeId INT NULL,
+    D_RechargeStateId INT NULL
+);
+
+-- 地区：省份编号和城市编号都是4位数（如 5100 四川、5101 成都）
+CREATE TABLE Province (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_ProvinceName VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE City (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_CityName VARCHAR(50) NOT NULL,
+    D_ProvinceId INT NOT NULL
+);
+
+-- 基础数据
+CREATE TABLE Industry (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_IndustryName VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE CompanyType (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_TypeName VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE CompanyScale (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Scale VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE JobType (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_JobTypeName VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE JobTypeTwoLevel (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_JobTypeId INT NOT NULL,
+    D_JobTypeName VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE JobTypeThreeLevel (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_JobTypeTwoLevelId INT NOT NULL,
+    D_JobTypeName VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE EducationLevel (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_EducationName VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE WorkNature (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_WorkNatureName VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE WorkExperience (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_WorkExperienceName VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE TreatmentMoney (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_TreatmentMoney VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE CredentialsType (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_CredentialsName VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE ForeignLanguageType (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Name VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE ProfessionalSkillType (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Name VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE ProfessionalSkilledHow (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Name VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE SchoolProfessionalName (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Name VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE SchoolProfessionalNameTwoLevel (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_ParentId INT NOT NULL,
+    D_Name VARCHAR(50) NOT NULL
+);
+
+-- 企业
+CREATE TABLE CompanyInfo (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_UId INT NOT NULL,
+    D_CompanyName VARCHAR(100) NOT NULL,
+    D_ContactPhone VARCHAR(50) NULL,
+    D_MobilePhone VARCHAR(50) NULL,
+    D_Contact VARCHAR(50) NULL,
+    D_CompanyType INT NULL,
+    D_Industry INT NULL,
+    D_Scale INT NULL,
+    D_RegisterMoney INT NULL,
+    D_Address VARCHAR(50) NULL,            -- "省份Id|城市Id"
+    D_DetailedAddress VARCHAR(200) NULL,
+    D_ContactQQ VARCHAR(20) NULL,
+    D_Email VARCHAR(100) NULL,
+    D_WebAddress VARCHAR(200) NULL,
+    D_CompanySynopsis TEXT NULL
+);
+
+CREATE TABLE CompanyVipType (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Level INT NOT NULL DEFAULT 0,
+    D_Name VARCHAR(50) NOT NULL,
+    D_Money INT NOT NULL DEFAULT 0,
+    D_ReleaseJobCount INT NOT NULL DEFAULT 0,
+    D_Number INT NOT NULL DEFAULT 0,
+    D_Synopsis VARCHAR(200) NULL
+);
+
+CREATE TABLE CompanyVipUserStatus (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_StatusName VARCHAR(50) NOT NULL
+);
+
+CREATE TABLE CompanyVipUsers (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_CompanyVipTypeId INT NOT NULL,
+    D_ScantyNumber INT NOT NULL DEFAULT 0,
+    D_StatusId INT NOT NULL DEFAULT 1
+);
+
+CREATE TABLE CompanyVipDownloadRecord (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_UId INT NOT NULL,
+    D_JobSearchId INT NOT NULL,
+    D_DownloadDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- 职位
+CREATE TABLE ReleaseJob (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_CompanyInfoId INT NOT NULL,
+    D_JobName VARCHAR(100) NOT NULL,
+    D_WorkNature INT NOT NULL,
+    D_RecruitmentNumber INT NOT NULL DEFAULT 0,
+    D_CityId INT NOT NULL,
+    D_DetailedAddress VARCHAR(200) NULL,
+    D_JobType VARCHAR(50) NOT NULL,        -- "大类Id|二级Id|三级Id"
+    D_Industry INT NULL,
+    D_EducationLevelId INT NOT NULL,
+    D_WorkExperience INT NOT NULL,
+    D_TreatmentMoney INT NOT NULL,
+    D_MinAge INT NOT NULL DEFAULT 0,
+    D_MaxAge INT NOT NULL DEFAULT 0,
+    D_Sex VARCHAR(10) NOT NULL DEFAULT '不限',
+    D_StartDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    D_EndDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    D_JobSynopsis TEXT NOT NULL,
+    D_ExperienceSynopsis TEXT NULL,
+    D_TreatmentSynopsis TEXT NULL,
+    D_Contact VARCHAR(50) NULL,
+    D_ContactQQ VARCHAR(20) NULL,
+    D_ContactPhone VARCHAR(50) NULL,
+    D_MobilePhone VARCHAR(50) NULL,
+    D_ContactEmail VARCHAR(100) NULL,
+    D_InterviewAddress VARCHAR(200) NULL,
+    D_Import TINYINT(1) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE ApplicationJob (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_JobSearchId INT NOT NULL,
+    D_ReleaseJobId INT NOT NULL,
+    D_ApplicationDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE InvitedToInterview (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_JobSearchId INT NOT NULL,
+    D_ReleaseJobId INT NOT NULL,
+    D_InvitedDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    D_InvitedFromTypeId INT NOT NULL DEFAULT 1
+);
+
+-- 简历链：JobSearch 以 '|' 分隔的 Id 列表指向各子表
+CREATE TABLE JobSearch (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_JobSearchName VARCHAR(100) NOT NULL DEFAULT '',
+    D_StartDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    D_EndDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    D_UpdateDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    D_Visible TINYINT(1) NOT NULL DEFAULT 1,
+    D_JobSearchWillId INT NOT NULL DEFAULT 0,
+    D_JobSearchSelfInfoId INT NOT NULL DEFAULT 0,
+    D_JobSearchSelfEvaluationId INT NOT NULL DEFAULT 0,
+    D_JobSearchWorkExpId VARCHAR(100) NOT NULL DEFAULT '',
+    D_JobSearchItemExpId VARCHAR(100) NOT NULL DEFAULT '',
+    D_JobSearchEducationBackgroundId VARCHAR(100) NOT NULL DEFAULT '',
+    D_JobSearchProfessionalSkillId VARCHAR(100) NOT NULL DEFAULT '',
+    D_JobSearchCertificateId VARCHAR(100) NOT NULL DEFAULT '',
+    D_JobSearchForeignLanguageId VARCHAR(100) NOT NULL DEFAULT '',
+    D_JobSearchTrainCourseId VARCHAR(100) NOT NULL DEFAULT '',
+    D_Import TINYINT(1) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE JobSearchSelfInfo (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_Name VARCHAR(50) NULL,
+    D_Sex VARCHAR(10) NULL,
+    D_Height INT NOT NULL DEFAULT 0,
+    D_Birthday DATETIME NULL,
+    D_Wedlock VARCHAR(10) NULL,
+    D_CredentialsTypeId INT NULL,
+    D_CredentialsNumber VARCHAR(50) NULL,
+    D_IDCardAddressCityId INT NULL,
+    D_NowAddressCityId INT NULL,
+    D_ContactTypeAndContent VARCHAR(200) NULL,
+    D_DetailAddress VARCHAR(200) NULL,
+    D_Post INT NULL,
+    D_Blog VARCHAR(200) NULL,
+    D_HeadImage LONGBLOB NULL,
+    D_QQ VARCHAR(20) NULL,
+    D_Email VARCHAR(100) NULL
+);
+
+CREATE TABLE JobSearchWill (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_IndustryIds VARCHAR(200) NULL,
+    D_CityIds VARCHAR(200) NULL,
+    D_JobTypeThreeLevelIds VARCHAR(200) NULL,
+    D_WorkNatureIds VARCHAR(200) NULL,
+    TreatmentMoney INT NULL
+);
+
+CREATE TABLE JobSearchSelfEvaluation (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_SalfEvaluation TEXT NULL
+);
+
+CREATE TABLE JobSearchWorkExp (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_StartDate DATETIME NULL,
+    D_EndDate DATETIME NULL,
+    D_ConpanyName VARCHAR(100) NULL,
+    D_CompanyTypeId INT NULL,
+    D_CompanyScaleId INT NULL,
+    D_IndustyId INT NULL,
+    D_JobTypeThreeLevelId INT NULL,
+    D_MoneyByMonth VARCHAR(50) NULL,
+    D_WorkSynopsis TEXT NULL
+);
+
+CREATE TABLE JobSearchItemExp (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_StartDate DATETIME NULL,
+    D_EndDate DATETIME NULL,
+    D_CompanyName VARCHAR(100) NULL,
+    D_ItemName VARCHAR(100) NULL,
+    D_ItemSynopsis TEXT NULL,
+    D_ItemFunction TEXT NULL
+);
+
+CREATE TABLE JobSearchEducationBackground (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_StartDate DATETIME NULL,
+    D_EndDate DATETIME NULL,
+    D_SchoolName VARCHAR(100) NULL,
+    D_SchoolProfessionalNameTwoLevelId INT NULL,
+    D_EducationLevelId INT NULL
+);
+
+CREATE TABLE JobSearchProfessionalSkill (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_ProfessionalSkillTypeId INT NULL,
+    D_UseByMonth INT NULL,
+    D_ProfessionalSkilledHowId INT NULL
+);
+
+CREATE TABLE JobSearchCertificate (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_Certificate VARCHAR(200) NULL
+);
+
+CREATE TABLE JobSearchForeignLanguage (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_ForeignLanguageTypeId INT NULL,
+    D_ReadWriteSkilledId INT NULL,
+    D_HearSkilledId INT NULL
+);
+
+CREATE TABLE JobSearchTrainCourse (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_Uid INT NOT NULL,
+    D_StartDate DATETIME NULL,
+    D_EndDate DATETIME NULL,
+    D_TrainCenter VARCHAR(100) NULL,
+    D_TrainItem VARCHAR(100) NULL,
+    D_TrainSynopsis TEXT NULL
+);
+
+-- 站内消息
+CREATE TABLE msg_Message (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_MessageType VARCHAR(50) NOT NULL,
+    D_SendUserId INT NOT NULL,
+    D_ReceiverUserId INT NOT NULL,
+    D_Content TEXT NOT NULL,
+    D_SendDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- 后台：邮件模板（D_EmailType 为 DradaLia.Background.EmailType 的枚举名）与发信设置
+CREATE TABLE Admin_EmailBody (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_EmailTitle VARCHAR(200) NOT NULL,
+    D_EmailType VARCHAR(50) NOT NULL,
+    D_EmailHtmlBody TEXT NOT NULL
+);
+
+CREATE TABLE Admin_EmailParameters (
+    D_Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    D_SetName VARCHAR(50) NOT NULL UNIQUE,
+    D_SetParameter VARCHAR(200) NOT NULL
+);
