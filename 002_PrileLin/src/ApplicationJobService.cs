@@ -17,7 +17,7 @@ namespace PrileLin
             DBHelper.Parameter jsId = new DBHelper.Parameter("@jobSearchId", applicationJob.JobSearch.D_Id);
             DBHelper.Parameter rjId = new DBHelper.Parameter("@releaseJobId", applicationJob.ReleaseJob.D_Id);
             DBHelper.OutputParameter output = new DBHelper.OutputParameter();
-            int result = DBHelper.ExecuteStoredProcedureNonQuery(sql, out output, jsId, rjId);
+            int result = DBHelper.ExecuteStoredProcedureNonQuery(sql, ref output, jsId, rjId);
             return true;
         }
     }

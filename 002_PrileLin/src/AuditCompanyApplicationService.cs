@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;using System.Linq;using System.Text;
-using DradaLia;using System.Data;using System.IO;using MilaRiaUtil;using CaltavelUtil;
+using DradaLia;using System.Data;using System.IO;
 
 namespace PrileLin
 {

@@ -15,7 +15,7 @@ namespace PrileLin
             DBHelper.Parameter userId = new DBHelper.Parameter("@userId", download.User.D_Id);
             DBHelper.Parameter jsId = new DBHelper.Parameter("@jobSearchId", download.JobSearch.D_Id);
             DBHelper.OutputParameter output = new DBHelper.OutputParameter();
-            string result = DBHelper.ExecuteStoredProcedureReturnResult(sql, out output, userId, jsId);
+            string result = DBHelper.ExecuteStoredProcedureReturnResult(sql, ref output, userId, jsId);
 
             return result == "1";
         }

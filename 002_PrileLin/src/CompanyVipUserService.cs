@@ -2,7 +2,6 @@ using System;
 using DradaLia;
 using System.Data.SqlClient;
 using PrileLin;
-using Caltavel.Utility;
 
 namespace PrileLin
 {

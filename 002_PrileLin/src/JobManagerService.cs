@@ -33,11 +33,11 @@ namespace PrileLin
                         " FROM ReleaseJob WHERE D_CompanyInfoId = @companyId";
             // Any importStatus other than Imported or ManualEntry adds no filter and returns both
             // kinds.
-            if (importStatus == ReleaseJob_ImportStatus.Imported)
+            if (importStatus == ReleaseJob_ImportStatus.IsImport)
             {
                 sql += " AND D_Import = 1";
             }
-            else if (importStatus == ReleaseJob_ImportStatus.ManualEntry)
+            else if (importStatus == ReleaseJob_ImportStatus.NotImport)
             {
                 sql += " AND D_Import = 0";
             }

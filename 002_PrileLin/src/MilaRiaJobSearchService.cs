@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data;
 using PrileLin;
 
-using Caltavel.Utility;
 using MilariaUtil;
 
 namespace PrileLin

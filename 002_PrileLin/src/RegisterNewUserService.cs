@@ -17,7 +17,7 @@ namespace PrileLin
            
             };
             DBHelper.OutputParameter output = new DBHelper.OutputParameter();
-            string reusult = DBHelper.ExecuteStoredProcedureReturnResult(sql, out output, dbParms);
+            string reusult = DBHelper.ExecuteStoredProcedureReturnResult(sql, ref output, dbParms);
             return reusult == "1";
         }
 

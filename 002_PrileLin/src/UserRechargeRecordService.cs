@@ -32,9 +32,7 @@ namespace PrileLin
             string sql = "AddRechargeRecordReturnD_Id";
             DBHelper.Parameter userId = new DBHelper.Parameter("@userId", rechargeRecord.User.D_Id);
             DBHelper.Parameter money = new DBHelper.Parameter("@money", rechargeRecord.D_Money);
-            // Passes the whole RechargeType object rather than its D_Id, unlike
-            // AddUserMoneyByRecharge above.
-            DBHelper.Parameter rechargeType = new DBHelper.Parameter("@rechargeType", rechargeRecord.RechargeType);
+            DBHelper.Parameter rechargeType = new DBHelper.Parameter("@rechargeType", rechargeRecord.RechargeType.D_Id);
             DBHelper.OutputParameter o = new DBHelper.OutputParameter();
 
             string queryStr = DBHelper.ExecuteStoredProcedureReturnResult(sql, ref o, userId, money, rechargeType);

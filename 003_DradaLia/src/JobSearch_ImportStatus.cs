@@ -8,11 +8,11 @@ namespace DradaLia
         /// <summary>
         /// 已导入
         /// </summary>
-        IsImport,
+        已导入,
         /// <summary>
         /// 未导入
         /// </summary>
-        NotImport,
+        未导入,
         /// <summary>
         /// 全部
         /// </summary>

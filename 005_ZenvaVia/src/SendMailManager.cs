@@ -126,7 +126,7 @@ namespace ZenvaVia
         {
             string userNameKey = "{$userName}";
             string passwordKey = "{$password}";
-            Admin_EmailBody emailBody = new Admin_EmailBodyManager().GetBodyByEmailType(EmailType.CommonUserRegisterSuccess);
+            Admin_EmailBody emailBody = new Admin_EmailBodyManager().GetBodyByEmailType(EmailType.CommonUserRegister);
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(userNameKey, System.Net.WebUtility.HtmlEncode(userName));
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(passwordKey, System.Net.WebUtility.HtmlEncode(userPwd));
             emailBody.D_EmailTitle = emailBody.D_EmailTitle.Replace(userNameKey, userName);
@@ -138,7 +138,7 @@ namespace ZenvaVia
         {
             string userNameKey = "{$userName}";
             string passwordKey = "{$password}";
-            Admin_EmailBody emailBody = new Admin_EmailBodyManager().GetBodyByEmailType(EmailType.CompanyUserRegisterSuccess);
+            Admin_EmailBody emailBody = new Admin_EmailBodyManager().GetBodyByEmailType(EmailType.CompanyUserRegister);
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(userNameKey, System.Net.WebUtility.HtmlEncode(userName));
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(passwordKey, System.Net.WebUtility.HtmlEncode(userPwd));
             emailBody.D_EmailTitle = emailBody.D_EmailTitle.Replace(userNameKey, userName);
@@ -170,7 +170,7 @@ namespace ZenvaVia
             string passwordKey = "{$password}";
             string companyNameKey = "{$companyName}";
             string jobNameKey = "{$jobName}";
-            Admin_EmailBody emailBody = new Admin_EmailBodyManager().GetBodyByEmailType(EmailType.InvitedToInterviewForImport);
+            Admin_EmailBody emailBody = new Admin_EmailBodyManager().GetBodyByEmailType(EmailType.InvitedToInterviewForImportUser);
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(nameKey, System.Net.WebUtility.HtmlEncode(name));
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(userNameKey, System.Net.WebUtility.HtmlEncode(userName));
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(passwordKey, System.Net.WebUtility.HtmlEncode(password));
@@ -190,7 +190,7 @@ namespace ZenvaVia
             string userNameKey = "{$userName}";
             string companyNameKey = "{$companyName}";
             string jobNameKey = "{$jobName}";
-            Admin_EmailBody emailBody = new Admin_EmailBodyManager().GetBodyByEmailType(EmailType.InvitedToInterviewForRegister);
+            Admin_EmailBody emailBody = new Admin_EmailBodyManager().GetBodyByEmailType(EmailType.InvitedToInterviewForRegisterUser);
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(nameKey, System.Net.WebUtility.HtmlEncode(name));
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(userNameKey, System.Net.WebUtility.HtmlEncode(userName));
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(companyNameKey, System.Net.WebUtility.HtmlEncode(companyName));
@@ -211,7 +211,7 @@ namespace ZenvaVia
             string companyNameKey = "{$companyName}";
             string userNameKey = "{$userName}";
             string passwordKey = "{$password}";
-            Admin_EmailBody emailBody = new Admin_EmailBodyManager().GetBodyByEmailType(EmailType.ApplicationForImport);
+            Admin_EmailBody emailBody = new Admin_EmailBodyManager().GetBodyByEmailType(EmailType.ApplicationJobForImportUser);
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(nameKey, System.Net.WebUtility.HtmlEncode(name));
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(jobContactKey, System.Net.WebUtility.HtmlEncode(jobContact));
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(jobNameKey, System.Net.WebUtility.HtmlEncode(jobName));
@@ -234,7 +234,7 @@ namespace ZenvaVia
             string jobNameKey = "{$jobName}";
             string companyNameKey = "{$companyName}";
             string userNameKey = "{$userName}";
-            Admin_EmailBody emailBody = new Admin_EmailBodyManager().GetBodyByEmailType(EmailType.ApplicationForRegister);
+            Admin_EmailBody emailBody = new Admin_EmailBodyManager().GetBodyByEmailType(EmailType.ApplicationJobForRegisterUser);
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(nameKey, System.Net.WebUtility.HtmlEncode(name));
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(jobContactKey, System.Net.WebUtility.HtmlEncode(jobContact));
             emailBody.D_EmailHtmlBody = emailBody.D_EmailHtmlBody.Replace(jobNameKey, System.Net.WebUtility.HtmlEncode(jobName));

@@ -19,7 +19,7 @@ namespace PrileLin.Background
         {
             string pageSql = string.Empty;
             string commonSql = string.Empty;
-            if (auditStatus == AuditStatusAsSQL.NotAudited)
+            if (auditStatus == AuditStatusAsSQL.False)
             {
                 // pageSql opens with ")" to close the subquery, then filters and orders the outer
                 // query. commonSql filters the inner and count queries. Both must carry the same
@@ -27,7 +27,7 @@ namespace PrileLin.Background
                 pageSql += " ) AND D_Audit = 0 ORDER BY D_Id";
                 commonSql += "AND D_Audit = 0";
             }
-            else if (auditStatus == AuditStatusAsSQL.Audited)
+            else if (auditStatus == AuditStatusAsSQL.True)
             {
                 pageSql += " ) AND D_Audit = 1 ORDER BY D_Id";
                 commonSql += "AND D_Audit = 1";
@@ -101,7 +101,7 @@ namespace PrileLin.Background
         public bool AuditCommonUserByUserId(int userId, AuditStatusAsSQL auditStatus)
         {
             string commandText = @"UPDATE UserSelfInfo";
-            if (auditStatus == AuditStatusAsSQL.Audited)
+            if (auditStatus == AuditStatusAsSQL.True)
                 commandText += " SET D_Audit = 1 WHERE D_UId = @uid";
             else
                 commandText += " SET D_Audit = 0 WHERE D_UId = @uid";

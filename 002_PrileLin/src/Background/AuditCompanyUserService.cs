@@ -12,11 +12,11 @@ namespace PrileLin.Background
         {
             //根据审核状态过滤数据
             string pairGroupSearch = string.Empty;
-            if (auditStatus == AuditStatusAsSQL.Pending)
+            if (auditStatus == AuditStatusAsSQL.False)
             {
                 pairGroupSearch += "AND t3.D_Audit = 0";
             }
-            else if(auditStatus == AuditStatusAsSQL.Successed)
+            else if(auditStatus == AuditStatusAsSQL.True)
             {
                 pairGroupSearch += "AND t3.D_Audit = 1";
             }

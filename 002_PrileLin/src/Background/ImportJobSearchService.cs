@@ -37,7 +37,7 @@ namespace PrileLin.Background
             };
 
             //resultStr是新简历的Id
-            int resultStr = int.Parse(DBHelper.ExecuteStoredProcedureReturnResult(sql, out result, dbParms));
+            int resultStr = int.Parse(DBHelper.ExecuteStoredProcedureReturnResult(sql, ref result, dbParms));
 
             return resultStr;
         }
@@ -55,7 +55,7 @@ namespace PrileLin.Background
                 new DBHelper.Parameter("@workNatureIds",jobSearch.WorkNatureIds) 
             };
             DBHelper.OutputParameter output = new DBHelper.OutputParameter();
-            DataSet ds = DBHelper.ExecuteStoredProcedureWithQuery(sql, out output, dbParms);
+            DataSet ds = DBHelper.ExecuteStoredProcedureWithQuery(sql, ref output, dbParms);
             DataTable companyUser = ds.Tables[0];
             List<int> result = new List<int>();
             foreach (DataRow row in companyUser.Rows)
