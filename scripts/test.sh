@@ -7,7 +7,9 @@ dotnet build MilaRia.sln -nologo -v q || exit 1
 bash scripts/services.sh start || { bash scripts/services.sh stop; exit 1; }
 export MONO_IOMAP=all
 python3 db/make_sqlite.py tests/MilaRia.Tests/bin/Debug/net48 || exit 1
-dotnet test tests/MilaRia.Tests/MilaRia.Tests.csproj --no-build -nologo "$@"
-rc=$?
+dotnet test tests/MilaRia.Tests/MilaRia.Tests.csproj --no-build -nologo "$@" | tee run/test.log
+rc=${PIPESTATUS[0]}
+# 汇总行：N passed, N failed
+sed -n 's/.*Failed: *\([0-9]*\), Passed: *\([0-9]*\).*/\2 passed, \1 failed/p' run/test.log | tail -1
 bash scripts/services.sh stop
 exit $rc
