@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BelreDex;
+using BelreDex.Background;
+using DradaLia;
+using DradaLia.Background;
+using PrileLin;
+using Xunit;
+
+namespace MilaRia.Tests
+{
+    /// <summary>
+    /// db/ 的函数和存储过程：经第一次提交的 Manager 调用，走 SQL Server 替身到 MariaDB
+    /// </summary>
+    public class ProcedureTests
+    {
+        static ProcedureTests()
+        {
+            if (DBHelper._sConnectionStr == null)
+                DBHelper._sConnectionStr = "Data Source=127.0.0.1,1433;Initial Catalog=MilaRia;User ID=sa;Password=milaria;";
+        }
+
+        private static readonly string Tag = (DateTime.Now.Ticks % 100000000).ToString();
+
+        /// <summary>注册一个用户（usp_RegisterNewUser），返回其 Id</summary>
+        private static int Register(string name, int userType)
+        {
+            Assert.True(new RegisterNewUserManager().InserNewUser(new RegisterNewUser { D_UserName = name + Tag, D_Password = "pw", UserType = new UserType { D_Id = userType }, D_Email = name + "@example.com" }));
+            return new UserManager().GetUserByUserName(name + Tag).D_Id;
+        }
+
+        private static decimal Money(int userId) =>
+            Convert.ToDecimal(DBHelper.ExecuteScalar("SELECT D_Money FROM UserMoney WHERE D_Uid = @u", new DBHelper.Parameter("@u", userId)));
+
+        [Fact]
+        public void Register_ThenLogin_DuplicateNameRefused()
+        {
+            Register("reg", 1);
+            Assert.False(new RegisterNewUserManager().InserNewUser(new RegisterNewUser { D_UserName = "reg" + Tag, D_Password = "x", UserType = new UserType { D_Id = 1 }, D_Email = "x@example.com" }));
+            Assert.True(new UserManager().LoginCheck(new User { D_UserName = "reg" + Tag, D_Password = "pw" }, out string message, out User user));
+            Assert.Equal(1, user.D_UserType.D_Id);
+            Assert.False(new UserManager().LoginCheck(new User { D_UserName = "reg" + Tag, D_Password = "x" }, out message, out user));
+        }
+
+        [Fact]
+        public void Recharge_AddsToUserMoney_RecordReturnsId()
+        {
+            int uid = Register("pay", 2);
+            var manager = new UserRechargeRecordManager();
+            Assert.True(manager.AddUserMoneyByRecharge(new UserRechargeRecord { User = new User { D_Id = uid }, D_Money = 150.5m, RechargeType = new RechargeType { D_Id = 1 } }));
+            Assert.Equal(150.5m, Money(uid));
+            Assert.False(manager.AddUserMoneyByRecharge(new UserRechargeRecord { User = new User { D_Id = uid }, D_Money = -1m, RechargeType = new RechargeType { D_Id = 1 } }));
+            Assert.True(int.Parse(manager.InsertUserRechargeRecord(new UserRechargeRecord { User = new User { D_Id = uid }, D_Money = 10m, RechargeType = new RechargeType { D_Id = 2 } })) > 0);
+            Assert.Equal(150.5m, Money(uid));
+        }
+
+        [Fact]
+        public void SetSmtpEmailSet_MissingKeyKeepsItsValue()
+        {
+            var manager = new Admin_EmailParametersManager();
+            var before = manager.GetSmtpEmailSet();
+            var set = new Dictionary<string, string>(before);
+            set.Remove("SendSmtpServer");
+            Assert.True(manager.SetSmtpEmailSet(set));
+            Assert.Equal(before, manager.GetSmtpEmailSet());
+        }
+
+        [Fact]
+        public void JobSearchChain_CreatePreviewDelete_AndMessages()
+        {
+            int uid = Register("js", 1);
+            var manager = new JobSearchManager();
+            int id = manager.InsertJobSearch(uid);
+            PreviewJobSearch preview = manager.GetJobSearchPreviewById(id);
+            Assert.Equal(id, preview.D_JobSearchId);
+            Assert.Equal("js@example.com", preview.D_SelfInfoEmail);
+            Assert.Equal(DateTime.MinValue, preview.D_WorkExpStartDate3);
+            Assert.Equal(5, manager.GetJobSearchById(id).D_JobSearchCertificateId.Split('|').Length);
+            Assert.True(manager.DeleteJobSearchById(id));
+            Assert.False(manager.DeleteJobSearchById(id));
+            Assert.Null(manager.GetJobSearchPreviewById(id));
+            Assert.Throws<Exception>(() => manager.InsertJobSearch(-1));
+
+            Assert.True(new msg_MessageManager().InsertMessage(new msg_Message { D_MessageType = "系统", SendUser = new User { D_Id = uid }, ReceiverUser = new User { D_Id = uid }, D_Content = "你好" }));
+            Assert.Equal("你好", new msg_MessageManager().GetAllMessageByUserId(uid).Single().D_Content);
+        }
+
+        [Fact]
+        public void CompanyVip_AuditNeedsMoney_DownloadSpendsQuotaOnce()
+        {
+            int company = Register("vip", 2);
+            int seeker = Register("seek", 1);
+            int js1 = new JobSearchManager().InsertJobSearch(seeker), js2 = new JobSearchManager().InsertJobSearch(seeker);
+            Assert.True(new CompanyInfoManager().InsertOrUpdateCompanyInfo(new CompanyInfo { User = new User { D_Id = company }, D_CompanyName = "甲" + Tag, CompanyType = new CompanyType { D_Id = 1 }, Industry = new Industry { D_Id = 1 }, CompanyScale = new CompanyScale { D_Id = 2 }, D_Address = "5100|5101" }));
+            Assert.True(new CompanyInfoManager().InsertOrUpdateCompanyInfo(new CompanyInfo { User = new User { D_Id = company }, D_CompanyName = "乙" + Tag, CompanyType = new CompanyType { D_Id = 1 }, Industry = new Industry { D_Id = 1 }, CompanyScale = new CompanyScale { D_Id = 2 } }));
+            Assert.Equal("乙" + Tag, new CompanyInfoManager().GetCompanyInfoByUserId(company).D_CompanyName);
+
+            var vip = new CompanyVipUserManager();
+            Assert.True(vip.AddCompanyVipUser(new CompanyVipUser { User = new User { D_Id = company }, CompanyVipType = new CompanyVipType { D_Id = 1 }, D_ScantyNumber = 1, CompanyVipUserState = new CompanyVipUserState { D_Id = 1 } }, out string message));
+            CompanyVipDownloadRecord Download(int js) => new CompanyVipDownloadRecord { User = new User { D_Id = company }, JobSearch = new JobSearch { D_Id = js } };
+            var downloads = new CompanyVipDownloadRecordManager();
+            Assert.False(downloads.AddDownload(Download(js1)));      // 正在审核
+            Assert.False(vip.AuditCompanyVipUserStateByUserId(company, 500m));   // 余额不足
+            new UserRechargeRecordManager().AddUserMoneyByRecharge(new UserRechargeRecord { User = new User { D_Id = company }, D_Money = 600m, RechargeType = new RechargeType { D_Id = 1 } });
+            Assert.True(vip.AuditCompanyVipUserStateByUserId(company, 500m));
+            Assert.Equal(100m, Money(company));
+            Assert.True(vip.CheckIsCompanyVipUser(company));
+
+            Assert.True(downloads.AddDownload(Download(js1)));
+            Assert.True(downloads.CheckDownloadRecord(Download(js1)));
+            Assert.False(downloads.AddDownload(Download(js1)));      // 同一份简历不再下载
+            Assert.Equal(0, vip.CheckScantyNumber(company));
+            Assert.False(downloads.AddDownload(Download(js2)));      // 次数用完
+            Assert.False(downloads.CheckDownloadRecord(Download(js2)));
+        }
+
+        [Fact]
+        public void Import_MatchesJobsAndSeekers_InviteMailCarriesPassword()
+        {
+            City chengdu = new City { D_Id = 5101 };
+            var job = new ImportReleaseJob { CompanyName = "丙" + Tag, CompanyCity = chengdu, RegisterMoney = 100, Industry = new Industry { D_Id = 1 }, CompanyType = new CompanyType { D_Id = 2 }, CompanyScale = new CompanyScale { D_Id = 2 }, CompanyEmail = "hr@example.com", WorkCity = chengdu, WorkExp = new WorkExperience { D_Id = 3 }, WorkNature = new WorkNature { D_Id = 1 }, Contact = "李经理", MinAge = 20, MaxAge = 40, StartDate = DateTime.Today, EndDate = DateTime.Today.AddMonths(1), TreatmentMoney = new TreatmentMoney { D_Id = 5 }, Sex = "不限", EducationLevel = new EducationLevel { D_Id = 5 }, RecruitmentNumber = 2, JobTypeThreeLevel = new JobTypeThreeLevel { D_Id = 4 }, JobSynopsis = "职位简介", JobName = "程序员" + Tag };
+            Assert.True(new ImportReleaseJobManager().ImportReleaseJobForOne(job));
+            job.JobTypeThreeLevel = new JobTypeThreeLevel { D_Id = -1 };
+            Assert.False(new ImportReleaseJobManager().ImportReleaseJobForOne(job));
+
+            var seeker = new ImportJobSearch { Name = "丁" + Tag, Birthday = DateTime.Today.AddYears(-30), IDCardCity = chengdu, NowCity = chengdu, Sex = "男", Height = 175, Wedlock = "未婚", ContactTypeAndContent = "手机13900000000", Email = "ding@example.com", SchoolName = "四川大学", EducationLevel = new EducationLevel { D_Id = 6 }, WorkNatureIds = "1|2", WillIndustryIds = "1", WillCity = chengdu, WillJobTypeIds = "5|4", SelfEvaluation = "自我评价" };
+            int js = new ImportJobSearchManager().ImportJobSearchForOne(seeker);
+            Assert.Equal("丁" + Tag, new JobSearchManager().GetJobSearchPreviewById(js).D_SelfInfoName);
+
+            CompanyInfo company = new CompanyInfoManager().GetCompanyInfoById(Convert.ToInt32(DBHelper.ExecuteScalar("SELECT D_Id FROM CompanyInfo WHERE D_CompanyName = @n", new DBHelper.Parameter("@n", "丙" + Tag))));
+            Assert.Contains(company.User.D_Id, new ImportJobSearchManager().GetSendReleaseJobByJobSearch(seeker));
+            Assert.Contains(new MilaRiaJobSearchManager().GetMilaRiaJobSearch(company.D_Id), m => m.D_Id == js && m.D_ELevelName == "本科");
+            Assert.Contains(new CommendJobSearchManager().GetCommendJobSearch(company.D_Id), m => m.D_Id == js);
+
+            var release = new ReleaseJob { D_Id = new ReleaseJobManager().GetAllReleaseJobByCompanyId(company.D_Id).Single().D_Id };
+            var invited = new InvitedToInterview { JobSearch = new JobSearch { D_Id = js }, ReleaseJob = release };
+            Assert.True(new InvitedToInterviewManager().InsertInvitedToInterview(invited));
+            InvitedToInterviewEmail mail = new InvitedToInterviewEmailManager().GetEmailBodyByInvitedToInterviewForImportUser(invited);
+            Assert.Equal("ding@example.com", mail.D_Email);
+            Assert.Equal("程序员" + Tag, mail.D_JobName);
+            Assert.True(new UserManager().LoginCheck(new User { D_UserName = mail.D_UserName, D_Password = mail.D_Password }, out string message, out User user));
+            Assert.True(new ApplicationJobManager().InsertApplicationJob(new ApplicationJob { JobSearch = new JobSearch { D_Id = js }, ReleaseJob = release }));
+        }
+    }
+}
