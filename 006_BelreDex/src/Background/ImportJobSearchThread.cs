@@ -285,7 +285,7 @@ namespace BelreDex.Background
                 {
                     // Industry names are resolved through a config file under ImportExcel; a name
                     // that is not found stops the whole import.
-                    Industry willIndustryObject = new IndustryManager().GetIndustryByName(willIndustryStr, "ImportExcel\\IndustryConfig.txt");
+                    Industry willIndustryObject = new IndustryManager().GetIndustryByName(willIndustryStr, "ImportExcel/IndustryConfig.txt");
                     if (willIndustryObject == null)
                     {
                         importState = "第" + n + "条数据，行业数据无法读取，请检查关键字“" + willIndustryStr + "”配置文件是否配置有误";
@@ -318,7 +318,7 @@ namespace BelreDex.Background
                 if (willType == null)
                 {
                     // An empty job-type cell defaults to 销售.
-                    impJob.WillJobTypeIds = new JobTypeThreeLevelManager().GetJobTypeThreeLevelByName("销售", "ImportExcel\\JobTypeThreeConfig.txt").D_Id.ToString();
+                    impJob.WillJobTypeIds = new JobTypeThreeLevelManager().GetJobTypeThreeLevelByName("销售", "ImportExcel/JobTypeThreeConfig.txt").D_Id.ToString();
                 }
                 else
                 {
@@ -329,7 +329,7 @@ namespace BelreDex.Background
                     for (int i1 = 0; i1 < GetStringTools.GetStringLength(mySTR); i1++)
                     {
                         jobtypeId += GetStringTools.GetStringOrEmpty(mySTR, i1 + 1);
-                        JobTypeThreeLevel jty = new JobTypeThreeLevelManager().GetJobTypeThreeLevelByName(jobtypeId, "ImportExcel\\JobTypeThreeConfig.txt");
+                        JobTypeThreeLevel jty = new JobTypeThreeLevelManager().GetJobTypeThreeLevelByName(jobtypeId, "ImportExcel/JobTypeThreeConfig.txt");
 
                         if (jty == null)
                         {

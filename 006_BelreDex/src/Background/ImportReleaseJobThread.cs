@@ -186,7 +186,7 @@ namespace BelreDex.Background
                 }
 
                 string excelIndustryStr = ((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 4], wSheet.Cells[i, 4])).Value.ToString();
-                Industry ind = new IndustryManager().GetIndustryByName(excelIndustryStr, @"ImportExcel\IndustryConfig.txt");
+                Industry ind = new IndustryManager().GetIndustryByName(excelIndustryStr, @"ImportExcel/IndustryConfig.txt");
 
                 // An industry keyword with no configured match aborts the whole import, and
                 // importStatus keeps the reason.
@@ -201,7 +201,7 @@ namespace BelreDex.Background
                 }
 
                 string excelCompanyTypeStr = ((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 5], wSheet.Cells[i, 5])).Value.ToString();
-                CompanyType comp = new CompanyTypeManager().GetCompanyTypeByName(excelCompanyTypeStr, @"ImportExcel\CompanyTypeConfig.txt");
+                CompanyType comp = new CompanyTypeManager().GetCompanyTypeByName(excelCompanyTypeStr, @"ImportExcel/CompanyTypeConfig.txt");
 
                 if (comp == null)
                 {
@@ -340,7 +340,7 @@ namespace BelreDex.Background
                 }
                 else
                 {
-                    JobTypeThreeLevel jobTypeNew = new JobTypeThreeLevelManager().GetJobTypeThreeLevelByName(excelJobTypeStr, @"ImportExcel\JobTypeThreeConfig.txt");
+                    JobTypeThreeLevel jobTypeNew = new JobTypeThreeLevelManager().GetJobTypeThreeLevelByName(excelJobTypeStr, @"ImportExcel/JobTypeThreeConfig.txt");
                     if (jobTypeNew == null)
                     {
                         importStatus = "第" + i + "条数据，所属职位类型数据无法读取，请检查关键字“" + excelJobTypeStr + "”配置文件是否配置有误";

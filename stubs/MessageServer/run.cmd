@@ -1,0 +1,1 @@
+dotnet stubs/MessageServer/bin/Debug/net10.0/MessageServer.dll
