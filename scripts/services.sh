@@ -22,18 +22,20 @@ start)
   bash "$ROOT/db/setup.sh"
   dotnet build -v q -nologo "$ROOT/stubs/SqlServer/SqlServer.csproj" >/dev/null
   dotnet build -v q -nologo "$ROOT/stubs/MessageServer/MessageServer.csproj" >/dev/null
-  "$0" stop-stubs
-  start_bg sqlserver dotnet "$(ls "$ROOT"/stubs/SqlServer/bin/Debug/*/SqlServer.dll)" 1433
-  start_bg messageserver bash -c "exec $(cat "$ROOT/stubs/MessageServer/run.cmd") 8885"
+  bash "$0" stop-stubs
+  start_bg sqlserver dotnet "$ROOT/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" 1433
+  start_bg messageserver dotnet "$ROOT/stubs/MessageServer/bin/Debug/net10.0/MessageServer.dll" 8885
   start_bg smtp python3 -u -m smtpd -n -c DebuggingServer 127.0.0.1:2525
   start_bg update python3 -m http.server 8089 --bind 127.0.0.1 --directory "$ROOT/stubs/UpdateServer"
   wait_port 1433; wait_port 8885; wait_port 2525; wait_port 8089
   ;;
 stop-stubs)
-  for f in "$RUN"/*.pid; do [ -f "$f" ] && { kill "$(cat "$f")" 2>/dev/null || true; rm -f "$f"; }; done
+  for f in "$RUN"/*.pid; do
+    if [ -f "$f" ]; then kill "$(cat "$f")" 2>/dev/null; rm -f "$f"; fi
+  done
   ;;
 stop)
-  "$0" stop-stubs
+  bash "$0" stop-stubs
   service mariadb stop >/dev/null 2>&1 || true
   ;;
 *) echo "usage: $0 start|stop" >&2; exit 2 ;;

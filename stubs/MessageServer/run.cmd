@@ -1,1 +1,0 @@
-dotnet stubs/MessageServer/bin/Debug/net10.0/MessageServer.dll
