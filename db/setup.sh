@@ -43,6 +43,8 @@ CREATE DATABASE MilaRia CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
 CREATE USER IF NOT EXISTS 'milaria'@'localhost' IDENTIFIED BY 'milaria';
 ALTER USER 'milaria'@'localhost' IDENTIFIED BY 'milaria';
 GRANT ALL PRIVILEGES ON MilaRia.* TO 'milaria'@'localhost';
+-- the SQL Server stand-in reads procedure bodies (ROUTINE_DEFINITION) to see what a CALL writes
+GRANT SELECT ON mysql.proc TO 'milaria'@'localhost';
 FLUSH PRIVILEGES;
 SQL
 
