@@ -954,10 +954,10 @@ namespace WinFormMilaRia
         {
             if (this.txtCompanyName.Text.Trim().Length < 3)
             {
-                this.picCompanyNameValiDate.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picCompanyNameValiDate.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picCompanyNameValiDate.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picCompanyNameValiDate.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         /// <summary>
@@ -968,34 +968,34 @@ namespace WinFormMilaRia
         {
             if (this.txtContactPhone.Text.Trim() == string.Empty && this.txtMobilePhone.Text.Trim() == string.Empty)
             {
-                this.picContactPhone.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
-                this.picMobilePhone.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picContactPhone.Image = Image.FromFile("Images/Validate/Disallow.gif");
+                this.picMobilePhone.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picContactPhone.Image = Image.FromFile("Images\\Validate\\Allow.gif");
-            this.picMobilePhone.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picContactPhone.Image = Image.FromFile("Images/Validate/Allow.gif");
+            this.picMobilePhone.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void txtMobilePhone_TextChanged(object sender, EventArgs e)
         {
             if (this.txtContactPhone.Text.Trim() == string.Empty && this.txtMobilePhone.Text.Trim() == string.Empty)
             {
-                this.picContactPhone.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
-                this.picMobilePhone.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picContactPhone.Image = Image.FromFile("Images/Validate/Disallow.gif");
+                this.picMobilePhone.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picContactPhone.Image = Image.FromFile("Images\\Validate\\Allow.gif");
-            this.picMobilePhone.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picContactPhone.Image = Image.FromFile("Images/Validate/Allow.gif");
+            this.picMobilePhone.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void txtContact_TextChanged(object sender, EventArgs e)
         {
             if (this.txtContact.Text.Trim() == string.Empty)
             {
-                this.picContact.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picContact.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picContact.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picContact.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         /// <summary>
@@ -1007,70 +1007,70 @@ namespace WinFormMilaRia
         {
             if (this.txtDetailedAddress.Text.Trim() == string.Empty || this.cboCity.SelectedIndex == 0)
             {
-                this.picDetailedAddress.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picDetailedAddress.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picDetailedAddress.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picDetailedAddress.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void txtCompanyMail_TextChanged(object sender, EventArgs e)
         {
             if (!System.Text.RegularExpressions.Regex.IsMatch(this.txtCompanyMail.Text, "^([a-zA-Z0-9_\\-\\.]+)@((\\[[0-9]{1,3}\\.[0-9]{1,3}\\.[0-9]{1,3}\\.)|(([a-zA-Z0-9\\-]+\\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\\]?)$"))
             {
-                this.picCompanyMail.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picCompanyMail.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picCompanyMail.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picCompanyMail.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void txtCompanySynopsis_TextChanged(object sender, EventArgs e)
         {
             if (this.txtCompanySynopsis.Text.Trim().Length < 10)
             {
-                this.picCompanySynopsis.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picCompanySynopsis.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picCompanySynopsis.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picCompanySynopsis.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboCompanyType_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.cboCompanyType.SelectedIndex == 0)
             {
-                this.picCompanyType.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picCompanyType.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picCompanyType.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picCompanyType.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboIndustry_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.cboIndustry.SelectedIndex == 0)
             {
-                this.picIndustry.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picIndustry.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picIndustry.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picIndustry.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboCompanyScale_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.cboCompanyScale.SelectedIndex == 0)
             {
-                this.picCompanyScale.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picCompanyScale.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picCompanyScale.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picCompanyScale.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboCity_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.txtDetailedAddress.Text.Trim() == string.Empty || this.cboCity.SelectedIndex == 0)
             {
-                this.picDetailedAddress.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picDetailedAddress.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picDetailedAddress.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picDetailedAddress.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         /// <summary>
@@ -1080,10 +1080,10 @@ namespace WinFormMilaRia
         {
             if (this.txtContactQQ.Text.Trim().Length < 5)
             {
-                this.picContactQQ.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picContactQQ.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picContactQQ.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picContactQQ.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         /// <summary>
@@ -1094,10 +1094,10 @@ namespace WinFormMilaRia
         {
             if (this.txtCompanyWebAddress.Text.IndexOf('.') == -1 || this.txtCompanyWebAddress.Text.Trim().Length < 4)
             {
-                this.picCompanyWebAddress.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picCompanyWebAddress.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picCompanyWebAddress.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picCompanyWebAddress.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         /// <summary>
@@ -1108,16 +1108,16 @@ namespace WinFormMilaRia
         {
             if (!NumberCheck.IsNumber(this.txtRegisterMoney.Text.Trim()))
             {
-                this.picRegisterMoney.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picRegisterMoney.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
             // Zero is shown as not allowed here, even though an empty box is saved as 0 on submit.
             if (int.Parse(this.txtRegisterMoney.Text) == 0)
             {
-                this.picRegisterMoney.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picRegisterMoney.Image = Image.FromFile("Images/Validate/Disallow.gif");
                 return;
             }
-            this.picRegisterMoney.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+            this.picRegisterMoney.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
     }
 }

@@ -110,7 +110,7 @@ namespace WinFormMilaRia
         private void LoadMyJobSearch()
         {
             int i = 0;
-            foreach (JobSearch js in new JobSearchManager().GetJobSearchListByUserId(LoginUserInfo.Id, JobSearch_ImportStatus.手动录入))
+            foreach (JobSearch js in new JobSearchManager().GetJobSearchListByUserId(LoginUserInfo.Id, JobSearch_ImportStatus.未导入))
             {
                 i++;
                 cboMyJobSearch.Items.Add(new ComboboxItem(js.D_Id, "(" + js.D_Id + ")" + "我的第" + i + "份简历"));

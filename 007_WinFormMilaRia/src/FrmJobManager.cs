@@ -53,7 +53,7 @@ namespace WinFormMilaRia
             int id = companyInfo.D_Id;
             // Only postings not marked as deleted are listed, so a posting removed through
             // DeleteJobById drops out on the next reload.
-            dgvCompanyJobList.DataSource = new JobManagerManager().GetAllJobManagerByCompanyId(id, ReleaseJob_ImportStatus.未被删除);
+            dgvCompanyJobList.DataSource = new JobManagerManager().GetAllJobManagerByCompanyId(id, ReleaseJob_ImportStatus.All);
         }
 
         //右键菜单响应

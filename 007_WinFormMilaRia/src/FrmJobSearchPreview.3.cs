@@ -4,7 +4,6 @@ using DevComponents.DotNetBar;
 using BelreDex;
 using DradaLia;
 using EvraRo;
-using MilariaUtil.Common;
 using WinFormMilaRia.ExMsg;
 
 namespace WinFormMilaRia

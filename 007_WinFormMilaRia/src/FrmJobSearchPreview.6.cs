@@ -3,13 +3,11 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 
-using CaltavelUtil.SoftConfigUtil.RegistUtil;
 
 using WinFormMilaRia.Properties;
 
 using System.Web;
 using MilariaUtil;
-using DradaLia.SortModel;
 using System.Drawing;
 using System.Drawing.Imaging;
 using BelreDex;

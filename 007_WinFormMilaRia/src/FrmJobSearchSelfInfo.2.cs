@@ -6,7 +6,6 @@ namespace WinFormMilaRia
     using System.Drawing.Imaging;
     using System.IO;
     using System.Windows.Forms;
-    using DevComponents.DotNetBar.SuperGrid;
     using BelreDex;
     using DradaLia;
     using MilariaUtil;
@@ -346,9 +345,9 @@ namespace WinFormMilaRia
         private void SelfInfo_txtName_TextChanged(object sender, EventArgs e)
         {
             if (SelfInfo_txtName.Text.Trim() == string.Empty)
-                this.SelfInfo_picName.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.SelfInfo_picName.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.SelfInfo_picName.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.SelfInfo_picName.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void SelfInfo_dtpBirthday_ValueChanged(object sender, EventArgs e)
@@ -356,9 +355,9 @@ namespace WinFormMilaRia
             // This mirrors the submit check: a birthday at or after the current moment shows the
             // invalid icon.
             if (SelfInfo_dtpBirthday.Value.CompareTo(DateTime.Now) > -1)
-                this.SelfInfo_picBirthday.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.SelfInfo_picBirthday.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.SelfInfo_picBirthday.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.SelfInfo_picBirthday.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void SelfInfo_txtCredentialsNumber_TextChanged(object sender, EventArgs e)
@@ -367,25 +366,25 @@ namespace WinFormMilaRia
             // fields, the text is not trimmed here, so spaces count as input. Submission does not
             // check this field.
             if (SelfInfo_txtCredentialsNumber.Text == string.Empty && SelfInfo_cboCredentials.Text != "保密")
-                this.SelfInfo_picCredentials.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.SelfInfo_picCredentials.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.SelfInfo_picCredentials.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.SelfInfo_picCredentials.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void SelfInfo_cboIDCardCity_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (SelfInfo_cboIDCardCity.SelectedIndex == 0)
-                this.SelfInfo_picIDCardCity.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.SelfInfo_picIDCardCity.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.SelfInfo_picIDCardCity.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.SelfInfo_picIDCardCity.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void SelfInfo_cboNowCity_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (SelfInfo_cboNowCity.SelectedIndex == 0)
-                this.SelfInfo_picNowCity.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.SelfInfo_picNowCity.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.SelfInfo_picNowCity.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.SelfInfo_picNowCity.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void txtHeight_TextChanged(object sender, EventArgs e)
@@ -393,60 +392,60 @@ namespace WinFormMilaRia
             // This uses the same two checks, in the same order, as SubmitSaveSelfInfo. The parse
             // is reached only after IsNumber passes.
             if (!MilariaUtil.NumberCheck.IsNumber(txtHeight.Text.Trim()))
-                this.picHeight.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picHeight.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else if (!(int.Parse(txtHeight.Text.Trim()) <= 300))
-                this.picHeight.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picHeight.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.picHeight.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.picHeight.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void txtQQ_TextChanged(object sender, EventArgs e)
         {
             // Only the icon reacts; SubmitSaveSelfInfo does not check the QQ field.
             if (txtQQ.Text.Trim() == string.Empty)
-                this.picQQ.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picQQ.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.picQQ.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.picQQ.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void txtEmail_TextChanged(object sender, EventArgs e)
         {
             if (!System.Text.RegularExpressions.Regex.IsMatch(txtEmail.Text, @"^([a-zA-Z0-9_\-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([a-zA-Z0-9\-]+\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\]?)$"))
-                this.picEmail.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picEmail.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.picEmail.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.picEmail.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void SelfInfo_txtContactNumber1_TextChanged(object sender, EventArgs e)
         {
             if (SelfInfo_txtContactNumber1.Text.Trim() == string.Empty)
-                this.SelfInfo_picContactNumber1.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.SelfInfo_picContactNumber1.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.SelfInfo_picContactNumber1.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.SelfInfo_picContactNumber1.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void SelfInfo_txtContactNumber2_TextChanged(object sender, EventArgs e)
         {
             if (SelfInfo_txtContactNumber2.Text.Trim() == string.Empty)
-                this.SelfInfo_picContactNumber2.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.SelfInfo_picContactNumber2.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.SelfInfo_picContactNumber2.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.SelfInfo_picContactNumber2.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void SelfInfo_txtContactNumber3_TextChanged(object sender, EventArgs e)
         {
             if (SelfInfo_txtContactNumber3.Text.Trim() == string.Empty)
-                this.SelfInfo_picContactNumber3.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.SelfInfo_picContactNumber3.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.SelfInfo_picContactNumber3.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.SelfInfo_picContactNumber3.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void SelfInfo_txtDetailedAddress_TextChanged(object sender, EventArgs e)
         {
             if (SelfInfo_txtDetailedAddress.Text.Trim() == string.Empty)
-                this.SelfInfo_picDetailedAddress.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.SelfInfo_picDetailedAddress.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.SelfInfo_picDetailedAddress.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.SelfInfo_picDetailedAddress.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void SelfInfo_txtPost_TextChanged(object sender, EventArgs e)
@@ -454,18 +453,18 @@ namespace WinFormMilaRia
             // The condition is the reverse of the submit check, so the branches are swapped: Allow
             // comes first here.
             if (MilariaUtil.NumberCheck.IsNumber(SelfInfo_txtPost.Text.Trim()) && SelfInfo_txtPost.Text.Trim().Length == 6)
-                this.SelfInfo_picPost.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.SelfInfo_picPost.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
             else
-                this.SelfInfo_picPost.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.SelfInfo_picPost.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
         }
 
         private void SelfInfo_txtBlog_TextChanged(object sender, EventArgs e)
         {
             // Only the icon reacts; SubmitSaveSelfInfo does not check the blog field.
             if (SelfInfo_txtBlog.Text.Trim() == string.Empty)
-                this.SelfInfo_picBlog.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.SelfInfo_picBlog.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.SelfInfo_picBlog.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.SelfInfo_picBlog.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void dtpEBackgroundStart1_ValueChanged(object sender, EventArgs e)
@@ -474,66 +473,111 @@ namespace WinFormMilaRia
             // can break the order. Equal dates show as invalid. The check is for display only; the
             // save does not compare the dates.
             if (dtpEBackgroundStart1.Value.CompareTo(dtpEBackgroundEnd1.Value) > -1)
-                this.picEBackgroundStart1.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picEBackgroundStart1.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.picEBackgroundStart1.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.picEBackgroundStart1.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void dtpEBackgroundEnd1_ValueChanged(object sender, EventArgs e)
         {
             if (dtpEBackgroundStart1.Value.CompareTo(dtpEBackgroundEnd1.Value) > -1)
-                this.picEBackgroundStart1.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picEBackgroundStart1.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.picEBackgroundStart1.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.picEBackgroundStart1.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void txtEBackgroundSchool1_TextChanged(object sender, EventArgs e)
         {
             if (txtEBackgroundSchool1.Text.Trim() == string.Empty)
-                this.picEBackgroundSchool1.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picEBackgroundSchool1.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.picEBackgroundSchool1.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.picEBackgroundSchool1.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void txtEBackgroundSchool2_TextChanged(object sender, EventArgs e)
         {
             if (txtEBackgroundSchool2.Text.Trim() == string.Empty)
-                this.picEBackgroundSchool1.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picEBackgroundSchool1.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.picEBackgroundSchool1.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.picEBackgroundSchool1.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void dtpEBackgroundStart3_ValueChanged(object sender, EventArgs e)
         {
             if (dtpEBackgroundStart3.Value.CompareTo(dtpEBackgroundEnd3.Value) > -1)
-                this.picEBackgroundStart3.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picEBackgroundStart3.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.picEBackgroundStart3.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.picEBackgroundStart3.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void dtpEBackgroundEnd3_ValueChanged(object sender, EventArgs e)
         {
             if (dtpEBackgroundStart3.Value.CompareTo(dtpEBackgroundEnd3.Value) > -1)
-                this.picEBackgroundStart3.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picEBackgroundStart3.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.picEBackgroundStart3.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.picEBackgroundStart3.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void dtpEBackgroundStart2_ValueChanged(object sender, EventArgs e)
         {
             if (dtpEBackgroundStart2.Value.CompareTo(dtpEBackgroundEnd2.Value) > -1)
-                this.picEBackgroundStart2.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picEBackgroundStart2.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.picEBackgroundStart2.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.picEBackgroundStart2.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void dtpEBackgroundEnd2_ValueChanged(object sender, EventArgs e)
         {
             if (dtpEBackgroundStart2.Value.CompareTo(dtpEBackgroundEnd2.Value) > -1)
-                this.picEBackgroundStart2.Image = System.Drawing.Image.FromFile("Images\\Validate\\Disallow.gif");
+                this.picEBackgroundStart2.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
             else
-                this.picEBackgroundStart2.Image = System.Drawing.Image.FromFile("Images\\Validate\\Allow.gif");
+                this.picEBackgroundStart2.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
         } 
+
+        private void SelfInfo_cboCredentials_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SelfInfo_txtCredentialsNumber_TextChanged(sender, e);
+        }
+
+        private void txtCertificate1_TextChanged(object sender, EventArgs e)
+        {
+            if (txtCertificate1.Text.Trim() == string.Empty)
+                this.picCertificate1.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
+            else
+                this.picCertificate1.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
+        }
+
+        private void txtCertificate2_TextChanged(object sender, EventArgs e)
+        {
+            if (txtCertificate2.Text.Trim() == string.Empty)
+                this.picCertificate2.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
+            else
+                this.picCertificate2.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
+        }
+
+        private void txtCertificate3_TextChanged(object sender, EventArgs e)
+        {
+            if (txtCertificate3.Text.Trim() == string.Empty)
+                this.picCertificate3.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
+            else
+                this.picCertificate3.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
+        }
+
+        private void txtCertificate4_TextChanged(object sender, EventArgs e)
+        {
+            if (txtCertificate4.Text.Trim() == string.Empty)
+                this.picCertificate4.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
+            else
+                this.picCertificate4.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
+        }
+
+        private void txtCertificate5_TextChanged(object sender, EventArgs e)
+        {
+            if (txtCertificate5.Text.Trim() == string.Empty)
+                this.picCertificate5.Image = System.Drawing.Image.FromFile("Images/Validate/Disallow.gif");
+            else
+                this.picCertificate5.Image = System.Drawing.Image.FromFile("Images/Validate/Allow.gif");
+        }
         #endregion
     }
 }

@@ -210,7 +210,7 @@ namespace WinFormMilaRia
             if( SelfInfo_cboNowProvince.SelectedIndex == 0 )
             {
                 //清空
-                this.SelfInfo_picNowCity.Image = Image.FromFile( @"Images\Validate\Disallow.gif" );
+                this.SelfInfo_picNowCity.Image = Image.FromFile( @"Images/Validate/Disallow.gif" );
                 this.SelfInfo_cboNowCity.Items.Clear();
                 this.SelfInfo_cboNowCity.Items.Add( new DradaLia.ComboboxItem( 0 , "--请选择--" ) );
                 this.SelfInfo_cboNowCity.SelectedIndex = 0;
@@ -241,7 +241,7 @@ namespace WinFormMilaRia
             if( SelfInfo_cboIDCardProvince.SelectedIndex == 0 )
             {
                 //清空
-                this.SelfInfo_picIDCardCity.Image = Image.FromFile( @"Images\Validate\Disallow.gif" );
+                this.SelfInfo_picIDCardCity.Image = Image.FromFile( @"Images/Validate/Disallow.gif" );
                 this.SelfInfo_cboIDCardCity.Items.Clear();
                 this.SelfInfo_cboIDCardCity.Items.Add( new DradaLia.ComboboxItem( 0 , "--请选择--" ) );
                 this.SelfInfo_cboIDCardCity.SelectedIndex = 0;

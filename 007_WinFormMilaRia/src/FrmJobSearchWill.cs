@@ -951,121 +951,121 @@ namespace WinFormMilaRia
         private void cboIndustry1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picIndustry1.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picIndustry1.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picIndustry1.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picIndustry1.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboIndustry2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picIndustry2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picIndustry2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picIndustry2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picIndustry2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboIndustry3_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picIndustry3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picIndustry3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picIndustry3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picIndustry3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboIndustry4_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picIndustry4.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picIndustry4.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picIndustry4.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picIndustry4.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboIndustry5_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picIndustry5.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picIndustry5.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picIndustry5.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picIndustry5.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboCity1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picCity1.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picCity1.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picCity1.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picCity1.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboCity2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picCity2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picCity2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picCity2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picCity2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboCity3_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picCity3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picCity3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picCity3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picCity3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboCity4_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picCity4.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picCity4.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picCity4.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picCity4.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboCity5_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picCity5.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picCity5.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picCity5.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picCity5.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboJobTypeThreeLevel1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picJobTypeThreeLevel1.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picJobTypeThreeLevel1.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picJobTypeThreeLevel1.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picJobTypeThreeLevel1.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboJobTypeThreeLevel2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picJobTypeThreeLevel2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picJobTypeThreeLevel2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picJobTypeThreeLevel2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picJobTypeThreeLevel2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboJobTypeThreeLevel3_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picJobTypeThreeLevel3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picJobTypeThreeLevel3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picJobTypeThreeLevel3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picJobTypeThreeLevel3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboJobTypeThreeLevel4_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picJobTypeThreeLevel4.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picJobTypeThreeLevel4.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picJobTypeThreeLevel4.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picJobTypeThreeLevel4.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void cboJobTypeThreeLevel5_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((ComboBoxEx)sender).SelectedIndex == 0)
-                picJobTypeThreeLevel5.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picJobTypeThreeLevel5.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picJobTypeThreeLevel5.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picJobTypeThreeLevel5.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         /// <summary>
@@ -1075,9 +1075,9 @@ namespace WinFormMilaRia
         private void chkFullJob_CheckedChanged(object sender, EventArgs e)
         {
             if (!chkFullJob.Checked && !chkPartJob.Checked && !chkPractice.Checked)
-                picJobType.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picJobType.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picJobType.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picJobType.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         /// <summary>
@@ -1086,25 +1086,25 @@ namespace WinFormMilaRia
         private void txtSelfEvaluation_TextChanged(object sender, EventArgs e)
         {
             if (txtSelfEvaluation.Text == String.Empty)
-                picSelfEvaluation.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picSelfEvaluation.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picSelfEvaluation.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picSelfEvaluation.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void chkPartJob_CheckedChanged(object sender, EventArgs e)
         {
             if (!chkFullJob.Checked && !chkPartJob.Checked && !chkPractice.Checked)
-                picJobType.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picJobType.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picJobType.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picJobType.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         private void chkPractice_CheckedChanged(object sender, EventArgs e)
         {
             if (!chkFullJob.Checked && !chkPartJob.Checked && !chkPractice.Checked)
-                picJobType.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picJobType.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picJobType.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picJobType.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
     }
 }

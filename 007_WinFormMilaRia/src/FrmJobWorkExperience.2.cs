@@ -490,9 +490,9 @@ namespace WinFormMilaRia
 			// Identical start and end show Disallow; only a start strictly before the end shows
 			// Allow. Only the first entry's dates are checked.
 			if (this.dtpWorkExp_StartDate.Value.CompareTo(this.dtpWorkExp_EndDate.Value)>-1)
-				this.picWorkExp_StartDate.Image=Image.FromFile(@"Images\Validate\Disallow.gif");
+				this.picWorkExp_StartDate.Image=Image.FromFile(@"Images/Validate/Disallow.gif");
 			else
-				this.picWorkExp_StartDate.Image=Image.FromFile(@"Images\Validate\Allow.gif");
+				this.picWorkExp_StartDate.Image=Image.FromFile(@"Images/Validate/Allow.gif");
 
 		}
 
@@ -501,9 +501,9 @@ namespace WinFormMilaRia
 			// Same rule as the end-date handler. Both pickers must run it, because changing either
 			// side can flip the result.
 			if (this.dtpWorkExp_StartDate.Value.CompareTo(this.dtpWorkExp_EndDate.Value)>-1)
-				this.picWorkExp_StartDate.Image=Image.FromFile(@"Images\Validate\Disallow.gif");
+				this.picWorkExp_StartDate.Image=Image.FromFile(@"Images/Validate/Disallow.gif");
 			else
-				this.picWorkExp_StartDate.Image=Image.FromFile(@"Images\Validate\Allow.gif");
+				this.picWorkExp_StartDate.Image=Image.FromFile(@"Images/Validate/Allow.gif");
 		}
 
 		private void txtWorkExp_CompanyName_TextChanged(object sender, EventArgs e)
@@ -511,9 +511,9 @@ namespace WinFormMilaRia
 			// Only an exactly empty string shows Disallow. Text of spaces shows Allow, although
 			// saving trims it to empty.
 			if(this.txtWorkExp_CompanyName.Text==string.Empty)
-				this.picWorkExp_CompanyName.Image=Image.FromFile(@"Images\Validate\Disallow.gif");
+				this.picWorkExp_CompanyName.Image=Image.FromFile(@"Images/Validate/Disallow.gif");
 			else
-				this.picWorkExp_CompanyName.Image=Image.FromFile(@"Images\Validate\Allow.gif");
+				this.picWorkExp_CompanyName.Image=Image.FromFile(@"Images/Validate/Allow.gif");
 		}
 
 		private void cboWorkExp_CompanyType_SelectedIndexChanged(object sender, EventArgs e)
@@ -521,17 +521,17 @@ namespace WinFormMilaRia
 			// Index 0 is the placeholder, so it shows Disallow and any real company type shows
 			// Allow.
 			if(this.cboWorkExp_CompanyType.SelectedIndex==0)
-				this.picWorkExp_CompanyType.Image=Image.FromFile(@"Images\Validate\Disallow.gif");
+				this.picWorkExp_CompanyType.Image=Image.FromFile(@"Images/Validate/Disallow.gif");
 			else
-				this.picWorkExp_CompanyType.Image=Image.FromFile(@"Images\Validate\Allow.gif");
+				this.picWorkExp_CompanyType.Image=Image.FromFile(@"Images/Validate/Allow.gif");
 		}
 
 		private void cboWorkExp_CompanyScale_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if(this.cboWorkExp_CompanyScale.SelectedIndex==0)
-				this.picWorkExp_CompanyScale.Image=Image.FromFile(@"Images\Validate\Disallow.gif");
+				this.picWorkExp_CompanyScale.Image=Image.FromFile(@"Images/Validate/Disallow.gif");
 			else
-				this.picWorkExp_CompanyScale.Image=Image.FromFile(@"Images\Validate\Allow.gif");
+				this.picWorkExp_CompanyScale.Image=Image.FromFile(@"Images/Validate/Allow.gif");
 		}
 
 	}

@@ -15,9 +15,9 @@ namespace WinFormMilaRia
             // Index 0 is treated as the unchosen first entry and fails. A SelectedIndex of -1,
             // meaning nothing is selected, is not 0 and so shows the pass icon.
             if (cboWorkExp_Industry.SelectedIndex == 0)
-                picWorkExp_Industry.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_Industry.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_Industry.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_Industry.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 职位类型
@@ -28,9 +28,9 @@ namespace WinFormMilaRia
             // not the folder of the executable. It throws FileNotFoundException if the gif is not
             // found there. The file stays open while the returned Image is alive.
             if ( cboWorkExp_JobTypeThree.SelectedIndex == 0)
-                picWorkExp_JobTypeThree.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_JobTypeThree.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_JobTypeThree.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_JobTypeThree.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 在月收入
@@ -38,9 +38,9 @@ namespace WinFormMilaRia
         private void cboWorkExp_MoneyByMonth_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cboWorkExp_MoneyByMonth.SelectedIndex == 0)
-                picWorkExp_MoneyByMonth.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_MoneyByMonth.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_MoneyByMonth.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_MoneyByMonth.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 工作概述
@@ -50,9 +50,9 @@ namespace WinFormMilaRia
             // Trim makes a synopsis of only whitespace count as blank, so "   " fails just like an
             // empty box.
             if ( txtWorkExp_WrokSynopsis.Text.Trim() == string.Empty)
-                picWorkExp_WrokSynopsis.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_WrokSynopsis.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_WrokSynopsis.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_WrokSynopsis.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 工作开始日期和结束日期
@@ -63,9 +63,9 @@ namespace WinFormMilaRia
             // later one. DateTimePicker.Value also carries the time of day, so two pickers on the
             // same date can still compare as different.
             if(dtpWorkExp_StartDate2.Value.CompareTo(dtpWorkExp_EndDate2.Value) > -1)
-                picWorkExp_StartDate2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_StartDate2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_StartDate2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_StartDate2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 工作开始日期和结束日期
@@ -75,9 +75,9 @@ namespace WinFormMilaRia
             // The end picker has no icon of its own. It runs the same start-versus-end check and
             // updates picWorkExp_StartDate2, so that icon reflects whichever picker changed last.
             if (dtpWorkExp_StartDate2.Value.CompareTo(dtpWorkExp_EndDate2.Value) > -1)
-                picWorkExp_StartDate2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_StartDate2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_StartDate2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_StartDate2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 公司名称
@@ -87,9 +87,9 @@ namespace WinFormMilaRia
             // This text is not trimmed, so a name made only of spaces shows the pass icon. Only a
             // box with no characters at all fails.
             if (txtWorkExp_CompanyName2.Text == string.Empty)
-                picWorkExp_CompanyName2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_CompanyName2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_CompanyName2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_CompanyName2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 公司性质
@@ -97,9 +97,9 @@ namespace WinFormMilaRia
         private void cboWorkExp_CompanyType2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cboWorkExp_CompanyType2.SelectedIndex == 0)
-                picWorkExp_CompanyType2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_CompanyType2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_CompanyType2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_CompanyType2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 公司规模
@@ -107,9 +107,9 @@ namespace WinFormMilaRia
         private void cboWorkExp_CompanyScale2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cboWorkExp_CompanyScale2.SelectedIndex == 0)
-                picWorkExp_CompanyScale2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_CompanyScale2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_CompanyScale2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_CompanyScale2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 行业类型
@@ -117,9 +117,9 @@ namespace WinFormMilaRia
         private void cboWorkExp_Industry2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cboWorkExp_Industry2.SelectedIndex == 0)
-                picWorkExp_Industry2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_Industry2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_Industry2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_Industry2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 职位类型
@@ -127,9 +127,9 @@ namespace WinFormMilaRia
         private void cboWorkExp_JobTypeThree2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cboWorkExp_JobTypeThree2.SelectedIndex == 0)
-                picWorkExp_JobTypeThree2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_JobTypeThree2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_JobTypeThree2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_JobTypeThree2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 在月收入
@@ -137,9 +137,9 @@ namespace WinFormMilaRia
         private void cboWorkExp_MoneyByMonth2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cboWorkExp_MoneyByMonth2.SelectedIndex == 0)
-                picWorkExp_MoneyByMonth2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_MoneyByMonth2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_MoneyByMonth2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_MoneyByMonth2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 工作概述
@@ -149,9 +149,9 @@ namespace WinFormMilaRia
             // TextChanged fires on every keystroke, so each edit loads one of the two gif files
             // from disk again.
             if (txtWorkExp_WrokSynopsis2.Text.Trim() == string.Empty)
-                picWorkExp_WrokSynopsis2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_WrokSynopsis2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_WrokSynopsis2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_WrokSynopsis2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 工作开始日期和结束日期
@@ -159,9 +159,9 @@ namespace WinFormMilaRia
         private void dtpWorkExp_StartDate3_ValueChanged(object sender, EventArgs e)
         {
             if (dtpWorkExp_StartDate3.Value.CompareTo(dtpWorkExp_EndDate2.Value) > -1)
-                picWorkExp_StartDate3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_StartDate3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_StartDate3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_StartDate3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 工作开始日期和结束日期
@@ -169,9 +169,9 @@ namespace WinFormMilaRia
         private void dtpWorkExp_EndDate3_ValueChanged(object sender, EventArgs e)
         {
             if (dtpWorkExp_StartDate3.Value.CompareTo(dtpWorkExp_EndDate2.Value) > -1)
-                picWorkExp_StartDate3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_StartDate3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_StartDate3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_StartDate3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 公司名称
@@ -180,9 +180,9 @@ namespace WinFormMilaRia
         {
             // This text is not trimmed either, so spaces alone count as filled.
             if (txtWorkExp_CompanyName3.Text == string.Empty)
-                picWorkExp_CompanyName3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_CompanyName3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_CompanyName3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_CompanyName3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 公司性质
@@ -190,9 +190,9 @@ namespace WinFormMilaRia
         private void cboWorkExp_CompanyType3_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cboWorkExp_CompanyType3.SelectedIndex == 0)
-                picWorkExp_CompanyType3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_CompanyType3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_CompanyType3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_CompanyType3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 公司规模
@@ -200,9 +200,9 @@ namespace WinFormMilaRia
         private void cboWorkExp_CompanyScale3_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cboWorkExp_CompanyScale3.SelectedIndex == 0)
-                picWorkExp_CompanyScale3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_CompanyScale3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_CompanyScale3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_CompanyScale3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 行业类型
@@ -210,9 +210,9 @@ namespace WinFormMilaRia
         private void cboWorkExp_Industry3_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cboWorkExp_Industry3.SelectedIndex == 0)
-                picWorkExp_Industry3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_Industry3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_Industry3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_Industry3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 职位类型
@@ -220,9 +220,9 @@ namespace WinFormMilaRia
         private void cboWorkExp_JobTypeThree3_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cboWorkExp_JobTypeThree3.SelectedIndex == 0)
-                picWorkExp_JobTypeThree3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_JobTypeThree3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_JobTypeThree3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_JobTypeThree3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 在月收入
@@ -230,9 +230,9 @@ namespace WinFormMilaRia
         private void cboWorkExp_MoneyByMonth3_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cboWorkExp_MoneyByMonth3.SelectedIndex == 0)
-                picWorkExp_MoneyByMonth3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_MoneyByMonth3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_MoneyByMonth3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_MoneyByMonth3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 工作概述
@@ -240,9 +240,9 @@ namespace WinFormMilaRia
         private void txtWorkExp_WrokSynopsis3_TextChanged(object sender, EventArgs e)
         {
             if (txtWorkExp_WrokSynopsis3.Text.Trim() == string.Empty)
-                picWorkExp_WrokSynopsis3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picWorkExp_WrokSynopsis3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picWorkExp_WrokSynopsis3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picWorkExp_WrokSynopsis3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 月使用该技术的时间
@@ -251,9 +251,9 @@ namespace WinFormMilaRia
         {
             // Only exactly 0 fails. Any other value, negative ones included, shows the pass icon.
             if (itgSkillUseByMonth.Value == 0)
-                picSkillUseByMonth.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picSkillUseByMonth.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picSkillUseByMonth.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picSkillUseByMonth.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 月使用该技术的时间
@@ -262,9 +262,9 @@ namespace WinFormMilaRia
         {
             // Same rule as the first skill: only a value of exactly 0 fails.
             if (itgSkillUseByMonth2.Value == 0)
-                picSkillUseByMonth2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picSkillUseByMonth2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picSkillUseByMonth2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picSkillUseByMonth2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 月使用该技术的时间
@@ -272,9 +272,9 @@ namespace WinFormMilaRia
         private void itgSkillUseByMonth3_ValueChanged(object sender, EventArgs e)
         {
             if (itgSkillUseByMonth3.Value == 0)
-                picSkillUseByMonth3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picSkillUseByMonth3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picSkillUseByMonth3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picSkillUseByMonth3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
 
         /// <summary>
@@ -285,9 +285,9 @@ namespace WinFormMilaRia
             // DateTime.CompareTo returns 0 for equal and 1 for later, and both fail here. Only a
             // start strictly before the end shows the pass icon.
             if(dtpStart1.Value.CompareTo(dtpEnd1.Value) > -1)
-                picStart1.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picStart1.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picStart1.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picStart1.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 项目开始日期和结束日期
@@ -297,9 +297,9 @@ namespace WinFormMilaRia
             // The rule depends on both pickers, so changing the end date re-checks the pair and
             // refreshes the start's icon.
             if(dtpStart1.Value.CompareTo(dtpEnd1.Value) > -1)
-                picStart1.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picStart1.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picStart1.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picStart1.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 所属公司
@@ -309,9 +309,9 @@ namespace WinFormMilaRia
             // The project company name is trimmed, so spaces, tabs or line breaks alone count as
             // blank and fail.
             if(txtCompanyName1.Text.Trim() == string.Empty)
-                picCompanyName1.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picCompanyName1.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picCompanyName1.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picCompanyName1.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 所属项目名称
@@ -319,9 +319,9 @@ namespace WinFormMilaRia
         private void txtItemName1_TextChanged(object sender, EventArgs e)
         {
             if(txtItemName1.Text.Trim() == string.Empty)
-                picItemName1.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picItemName1.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picItemName1.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picItemName1.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 项目概述
@@ -329,9 +329,9 @@ namespace WinFormMilaRia
         private void txtItemSynopsis1_TextChanged(object sender, EventArgs e)
         {
             if (txtItemSynopsis1.Text.Trim() == string.Empty)
-                picItemSynopsis1.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picItemSynopsis1.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picItemSynopsis1.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picItemSynopsis1.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 项目功能
@@ -339,9 +339,9 @@ namespace WinFormMilaRia
         private void txtItemFunction1_TextChanged(object sender, EventArgs e)
         {
             if (txtItemFunction1.Text.Trim() == string.Empty)
-                picItemFunction1.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picItemFunction1.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picItemFunction1.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picItemFunction1.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 项目开始日期和结束日期
@@ -350,9 +350,9 @@ namespace WinFormMilaRia
         {
             // Equal start and end dates fail here, the same as a start after the end.
             if (dtpStart2.Value.CompareTo(dtpEnd2.Value) > -1)
-                picStart2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picStart2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picStart2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picStart2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 项目开始日期和结束日期
@@ -360,9 +360,9 @@ namespace WinFormMilaRia
         private void dtpEnd2_ValueChanged(object sender, EventArgs e)
         {
             if (dtpStart2.Value.CompareTo(dtpEnd2.Value) > -1)
-                picStart2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picStart2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picStart2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picStart2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 公司名称
@@ -370,9 +370,9 @@ namespace WinFormMilaRia
         private void txtCompanyName2_TextChanged(object sender, EventArgs e)
         {
             if (txtCompanyName2.Text.Trim() == string.Empty)
-                picCompanyName2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picCompanyName2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picCompanyName2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picCompanyName2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 项目名称
@@ -380,9 +380,9 @@ namespace WinFormMilaRia
         private void txtItemName2_TextChanged(object sender, EventArgs e)
         {
             if (txtItemName2.Text.Trim() == string.Empty)
-                picItemName2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picItemName2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picItemName2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picItemName2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 项目概述
@@ -390,9 +390,9 @@ namespace WinFormMilaRia
         private void txtItemSynopsis2_TextChanged(object sender, EventArgs e)
         {
             if (txtItemSynopsis2.Text.Trim() == string.Empty)
-                picItemSynopsis2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picItemSynopsis2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picItemSynopsis2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picItemSynopsis2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 项目功能
@@ -400,9 +400,9 @@ namespace WinFormMilaRia
         private void txtItemFunction2_TextChanged(object sender, EventArgs e)
         {
             if (txtItemFunction2.Text.Trim() == string.Empty)
-                picItemFunction2.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picItemFunction2.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picItemFunction2.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picItemFunction2.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 项目开始日期和结束日期
@@ -412,9 +412,9 @@ namespace WinFormMilaRia
             // Equal start and end dates fail here, the same as a start after the end. The end
             // picker shares picStart3 for its result.
             if (dtpStart3.Value.CompareTo(dtpEnd3.Value) > -1)
-                picStart3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picStart3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picStart3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picStart3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 项目开始日期和结束日期
@@ -422,9 +422,9 @@ namespace WinFormMilaRia
         private void dtpEnd3_ValueChanged(object sender, EventArgs e)
         {
             if (dtpStart3.Value.CompareTo(dtpEnd3.Value) > -1)
-                picStart3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picStart3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picStart3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picStart3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 公司名称
@@ -432,9 +432,9 @@ namespace WinFormMilaRia
         private void txtCompanyName3_TextChanged(object sender, EventArgs e)
         {
             if (txtCompanyName3.Text.Trim() == string.Empty)
-                picCompanyName3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picCompanyName3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picCompanyName3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picCompanyName3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 项目名称
@@ -442,9 +442,9 @@ namespace WinFormMilaRia
         private void txtItemName3_TextChanged(object sender, EventArgs e)
         {
             if (txtItemName3.Text.Trim() == string.Empty)
-                picItemName3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picItemName3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picItemName3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picItemName3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 项目概述
@@ -452,9 +452,9 @@ namespace WinFormMilaRia
         private void txtItemSynopsis3_TextChanged(object sender, EventArgs e)
         {
             if (txtItemSynopsis3.Text.Trim() == string.Empty)
-                picItemSynopsis3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picItemSynopsis3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picItemSynopsis3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picItemSynopsis3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         /// <summary>
         /// 项目功能
@@ -462,9 +462,9 @@ namespace WinFormMilaRia
         private void txtItemFunction3_TextChanged(object sender, EventArgs e)
         {
             if (txtItemFunction3.Text.Trim() == string.Empty)
-                picItemFunction3.Image = Image.FromFile("Images\\Validate\\Disallow.gif");
+                picItemFunction3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
-                picItemFunction3.Image = Image.FromFile("Images\\Validate\\Allow.gif");
+                picItemFunction3.Image = Image.FromFile("Images/Validate/Allow.gif");
         }
         #endregion
         protected override void Dispose(bool disposing)

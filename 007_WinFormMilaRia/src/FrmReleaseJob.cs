@@ -499,11 +499,11 @@ namespace WinFormMilaRia
             {
                 // Icons load from a path relative to the process's current directory. Each change
                 // loads a new Image from disk.
-                picJobName.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picJobName.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picJobName.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picJobName.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -513,11 +513,11 @@ namespace WinFormMilaRia
         {
             if (txtDetailedAddress.Text.Trim() == string.Empty)
             {
-                picDetailedAddress.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picDetailedAddress.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picDetailedAddress.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picDetailedAddress.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -529,11 +529,11 @@ namespace WinFormMilaRia
             // the range.
             if (itgMinAge.Value > itgMaxAge.Value)
             {
-                picAge.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picAge.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picAge.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picAge.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -543,11 +543,11 @@ namespace WinFormMilaRia
         {
             if (itgMinAge.Value > itgMaxAge.Value)
             {
-                picAge.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picAge.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picAge.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picAge.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -559,11 +559,11 @@ namespace WinFormMilaRia
             // can break the order.
             if (dtpStartDate.Value.CompareTo(dtpEndDate.Value) > -1)
             {
-                picDtp.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picDtp.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picDtp.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picDtp.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -575,11 +575,11 @@ namespace WinFormMilaRia
             // Same test as the start-date handler, for changes to the end date.
             if (dtpStartDate.Value.CompareTo(dtpEndDate.Value) > -1)
             {
-                picDtp.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picDtp.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picDtp.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picDtp.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -593,11 +593,11 @@ namespace WinFormMilaRia
 
             if (txtJobSynopsis.Text.Trim() == string.Empty)
             {
-                picJobSynopsis.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picJobSynopsis.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picJobSynopsis.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picJobSynopsis.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -610,11 +610,11 @@ namespace WinFormMilaRia
 
             if (txtExperienceSynopsis.Text.Trim() == string.Empty)
             {
-                picExperienceSynopsis.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picExperienceSynopsis.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picExperienceSynopsis.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picExperienceSynopsis.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -627,11 +627,11 @@ namespace WinFormMilaRia
 
             if (txtTreatmentSynopsis.Text.Trim() == string.Empty)
             {
-                picTreatmentSynopsis.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picTreatmentSynopsis.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picTreatmentSynopsis.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picTreatmentSynopsis.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -641,11 +641,11 @@ namespace WinFormMilaRia
         {
             if (cboWorkNature.SelectedIndex == 0)
             {
-                picWorkNature.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picWorkNature.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picWorkNature.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picWorkNature.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -655,11 +655,11 @@ namespace WinFormMilaRia
         {
             if (txtContact.Text.Trim() == string.Empty)
             {
-                picContact.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picContact.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picContact.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picContact.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -670,11 +670,11 @@ namespace WinFormMilaRia
             // The 5-character rule applies only to this icon; submit does not check QQ.
             if (txtContactQQ.Text.Trim().Length < 5)
             {
-                picContactQQ.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picContactQQ.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picContactQQ.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picContactQQ.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -687,13 +687,13 @@ namespace WinFormMilaRia
             // repeats the same test.
             if (txtContactPhone.Text.Trim().Length < 7 && txtMobilePhone.Text.Trim().Length < 7)
             {
-                picContactPhone.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
-                picMobilePhone.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picContactPhone.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
+                picMobilePhone.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picContactPhone.Image = Image.FromFile(@"Images\Validate\Allow.gif");
-                picMobilePhone.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picContactPhone.Image = Image.FromFile(@"Images/Validate/Allow.gif");
+                picMobilePhone.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -704,13 +704,13 @@ namespace WinFormMilaRia
             // Same test as the landline handler, so whichever field changes, both icons agree.
             if (txtContactPhone.Text.Trim().Length < 7 && txtMobilePhone.Text.Trim().Length < 7)
             {
-                picContactPhone.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
-                picMobilePhone.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picContactPhone.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
+                picMobilePhone.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picContactPhone.Image = Image.FromFile(@"Images\Validate\Allow.gif");
-                picMobilePhone.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picContactPhone.Image = Image.FromFile(@"Images/Validate/Allow.gif");
+                picMobilePhone.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -720,11 +720,11 @@ namespace WinFormMilaRia
         {
             if (!System.Text.RegularExpressions.Regex.IsMatch(txtEmail.Text, @"^([a-zA-Z0-9_\-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([a-zA-Z0-9\-]+\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\]?)$"))
             {
-                picEmail.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picEmail.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picEmail.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picEmail.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -734,11 +734,11 @@ namespace WinFormMilaRia
         {
             if (txtInterviewAddress.Text.Trim().Length < 3)
             {
-                picInterviewAddress.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picInterviewAddress.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picInterviewAddress.Image = Image.FromFile(@"Images\Validate\Allow.gif");;
+                picInterviewAddress.Image = Image.FromFile(@"Images/Validate/Allow.gif");;
             }
         }
         #endregion
@@ -748,11 +748,11 @@ namespace WinFormMilaRia
         {
             if (cboJobTypeThreeLevel.SelectedIndex == 0)
             {
-                picJobTypeThreeLevel.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picJobTypeThreeLevel.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picJobTypeThreeLevel.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picJobTypeThreeLevel.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -762,11 +762,11 @@ namespace WinFormMilaRia
         {
             if (cboEducationLevel.SelectedIndex == 0)
             {
-                picEducationLevel.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picEducationLevel.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picEducationLevel.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picEducationLevel.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -776,11 +776,11 @@ namespace WinFormMilaRia
         {
             if (cboWorkExperience.SelectedIndex == 0)
             {
-                picWorkExperience.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picWorkExperience.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picWorkExperience.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picWorkExperience.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion
@@ -790,11 +790,11 @@ namespace WinFormMilaRia
         {
             if (cboTreatmentMoney.SelectedIndex == 0)
             {
-                picTreatmentMoney.Image = Image.FromFile(@"Images\Validate\Disallow.gif");
+                picTreatmentMoney.Image = Image.FromFile(@"Images/Validate/Disallow.gif");
             }
             else
             {
-                picTreatmentMoney.Image = Image.FromFile(@"Images\Validate\Allow.gif");
+                picTreatmentMoney.Image = Image.FromFile(@"Images/Validate/Allow.gif");
             }
         }
         #endregion

@@ -1,6 +1,5 @@
 #region 引用
 using CaltavelUtil;
-using CaltavelUtil.Sqlite;
 using CaltavelUtil.System_Adr;
 using System;
 using System.Windows.Forms;
