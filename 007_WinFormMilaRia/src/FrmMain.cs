@@ -18,6 +18,7 @@ namespace WinFormMilaRia
             if (LoginUserInfo.UserType.D_Id == 1)
             {
                 AddButton("我的简历", delegate { new FrmJobSearchManager().Show(); });
+                AddButton("新建简历", delegate { new FrmJobSearchFrame(new JobSearchManager().InsertJobSearch(LoginUserInfo.Id)).Show(); });
                 AddButton("热门招聘", delegate { new FrmCompanyJobList().Show(); });
             }
             else
@@ -28,6 +29,7 @@ namespace WinFormMilaRia
                 AddButton("简历综合搜索", delegate { new FrmSearchJobSearch().Show(); });
                 AddButton("推荐人才", delegate { new FrmCommendJobSearch().Show(); });
                 AddButton("E寻简历", delegate { new FrmMilaRiaJobSearch().Show(); });
+                AddButton("申请VIP", delegate { new FrmApplicationCompanyVip().Show(); });
             }
             AddButton("在线充值", delegate { new FrmPay(LoginUserInfo.UserName).Show(); });
             this.MaximizeBox = false;
