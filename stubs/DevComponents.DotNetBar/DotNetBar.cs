@@ -134,5 +134,3 @@ namespace DevComponents.DotNetBar
     }
 }
 
-namespace DevComponents.DotNetBar.Rendering { internal class Placeholder { } }
-namespace DevComponents.DotNetBar.SuperGrid { internal class Placeholder { } }
