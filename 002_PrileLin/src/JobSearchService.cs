@@ -75,6 +75,7 @@ namespace PrileLin
                 result.D_EndDate = (DateTime)dRow["D_EndDate"];
                 result.D_UpdateDate = (DateTime)dRow["D_UpdateDate"];
                 result.D_Visible = (bool)dRow["D_Visible"];
+                result.D_Import = (bool)dRow["D_Import"];
                 //意向与简介
                 result.JobSearchWill = new JobSearchWillService().GetJobSearchWillById((int)dRow["D_JobSearchWillId"]);
                 result.JobSearchSelfInfo = new JobSearchSelfInfoService().GetJobSearchSelfInfoById((int)dRow["D_JobSearchSelfInfoId"]);

@@ -100,10 +100,7 @@ namespace WinFormMilaRia
             // message.
             if (rbtnAlipay.Checked)
             {
-                // The account passes the six-character check only by length, so int.Parse throws
-                // FormatException on non-digits and OverflowException past int.MaxValue; the bank
-                // branches below pass the trimmed text instead and never parse it.
-                aliPayMethod(int.Parse(this.txtUserId.Text.Trim()), (decimal)this.dptMoney.Value);
+                aliPayMethod(this.txtUserId.Text.Trim(), (decimal)this.dptMoney.Value);
             }
             else if (rbtnBank_ABC.Checked)
             {
@@ -139,13 +136,13 @@ namespace WinFormMilaRia
         /// <summary>
         /// 支付宝支付方式
         /// </summary>
-        /// <param name="userId">登录账号</param>
+        /// <param name="userName">登录账号</param>
         /// <param name="money">充值金额(RMB)</param>
-        private void aliPayMethod(int userId, decimal money)
+        private void aliPayMethod(string userName, decimal money)
         {
             // Neither value is escaped; the amount uses the current culture's format, so 12.5 is
             // sent as je=12.5 or je=12,5 depending on the system settings.
-            string url = "http://pay.example/alipay/default.aspx?bt=" + userId + "&je=" + money;
+            string url = "http://pay.example/alipay/default.aspx?bt=" + userName + "&je=" + money;
             RunIE(url);
         }
         /// <summary>

@@ -85,6 +85,12 @@ namespace WinFormMilaRia
                 ExMsgBox.Show("请填写用户名、密码和邮箱", "提示", ExMsgBox.Buttons.Yes, ExMsgBox.Icon.Exclamation);
                 return;
             }
+            if (!System.Text.RegularExpressions.Regex.IsMatch(email, "^([a-zA-Z0-9_\\-\\.]+)@((\\[[0-9]{1,3}\\.[0-9]{1,3}\\.[0-9]{1,3}\\.)|(([a-zA-Z0-9\\-]+\\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\\]?)$"))
+            {
+                ExMsgBox.Show("请正确输入邮箱地址", "提示", ExMsgBox.Buttons.Yes, ExMsgBox.Icon.Exclamation);
+                txtEmail.Focus();
+                return;
+            }
             UserType userType = new UserTypeManager().GetUserTypeByUserTypeName(cboUserType.Text);
             if (!new RegisterNewUserManager().InserNewUser(new RegisterNewUser { D_UserName = userName, D_Password = txtPassword.Text, UserType = userType, D_Email = email }))
             {

@@ -1,6 +1,7 @@
 // Stand-in for the message server of EvraRo.EXClient (App.config EXMessageServerIP/EXMessagePort).
 // Frames are BinaryWriter strings. "Login,<id>" registers the connection as user <id>;
-// "JobSearch,from,to,..." and "Dialogue,from,to,..." are passed unchanged to user <to>;
+// "JobSearch,from,to,content" and "Dialogue,from,to,content" are routed by <to>, which gets
+// "tag,from,content" (EXClient reads field 1 as the sender, field 2 as the content);
 // "Logout,<id>" drops the registration. Every frame received is printed.
 using System;
 using System.Collections.Generic;
@@ -41,7 +42,7 @@ void Serve(TcpClient client)
                 else if ((f[0] == "JobSearch" || f[0] == "Dialogue") && f.Length > 2
                          && users.TryGetValue(f[2], out BinaryWriter to))
                 {
-                    try { to.Write(frame); to.Flush(); }
+                    try { to.Write($"{f[0]},{f[1]},{string.Join(",", f, 3, f.Length - 3)}"); to.Flush(); }
                     catch (IOException) { users.Remove(f[2]); }
                 }
             }

@@ -44,17 +44,21 @@ namespace MilaRia.Tests
         public void ImportJobSearch_SavesEachRow()
         {
             string tag = (DateTime.Now.Ticks % 1000000).ToString();
-            string[] Row(string name) => new[] { name, "30", "成都", "绵阳", "男", "175", "未婚", "手机", ",", "13900000000", "高新区", null, null,
+            string[] Row(string name, string age = "30") => new[] { name, age, "成都", "绵阳", "男", "175", "未婚", "手机", ",", "13900000000", "高新区", null, null,
                 "四川大学", "本科", "全职|兼职", "软件", "成都", "程序员|测试", "自我评价", "工作经历", "项目经历", "12345678", "a@example.com" };
-            string file = WriteXlsx(Row("姓名"), Row("张" + tag), Row("王" + tag));
+            string file = WriteXlsx(Row("姓名"), Row("张" + tag), Row("王" + tag), Row("李" + tag, null));
 
             var import = new ImportJobSearchThread(file, null);
             import.Start();
             WaitFor(() => import.ImportState == "任务完成");
             Assert.Equal("任务完成", import.ImportState);
 
-            Assert.Equal(2, Convert.ToInt32(DBHelper.ExecuteScalar("SELECT COUNT(*) FROM JobSearchSelfInfo WHERE D_Name LIKE @n",
+            Assert.Equal(3, Convert.ToInt32(DBHelper.ExecuteScalar("SELECT COUNT(*) FROM JobSearchSelfInfo WHERE D_Name LIKE @n",
                 new DBHelper.Parameter("@n", "%" + tag))));
+            // 年龄为空时按 25 岁算生日
+            DateTime birthday = Convert.ToDateTime(DBHelper.ExecuteScalar("SELECT D_Birthday FROM JobSearchSelfInfo WHERE D_Name = @n",
+                new DBHelper.Parameter("@n", "李" + tag)));
+            Assert.Equal(DateTime.Today.AddYears(-25), birthday.Date);
         }
 
         private static void WaitFor(Func<bool> done)

@@ -22,11 +22,12 @@ namespace MilaRia.Tests
             // 两个客户端登录完成之前发出的消息无人接收，所以重发直到收到
             for (int i = 0; i < 10 && !received.WaitOne(0); i++)
             {
-                MessageManager.SendMessage(MessageManager.MessageType.Dialogue, 7001, 7002, "你好");
+                MessageManager.SendMessage(MessageManager.MessageType.JobSearch, 7001, 7002, 13);
                 received.WaitOne(1000);
             }
 
-            Assert.Equal("Dialogue,7001,7002,你好", data);
+            // 接收方收到 tag,发送者,内容：EXClient 把第 1 项读作发送者、第 2 项读作简历编号
+            Assert.Equal("JobSearch,7001,13", data);
             Assert.True(receiver.ConnectionState);
             receiver.StopConnection();
             MessageManager.exClient.StopConnection();

@@ -76,7 +76,9 @@ namespace MilaRia.Tests
             Assert.Equal(id, preview.D_JobSearchId);
             Assert.Equal("js@example.com", preview.D_SelfInfoEmail);
             Assert.Equal(DateTime.MinValue, preview.D_WorkExpStartDate3);
-            Assert.Equal(5, manager.GetJobSearchById(id).D_JobSearchCertificateId.Split('|').Length);
+            JobSearch registered = manager.GetJobSearchById(id);
+            Assert.Equal(5, registered.D_JobSearchCertificateId.Split('|').Length);
+            Assert.False(registered.D_Import);
             Assert.True(manager.DeleteJobSearchById(id));
             Assert.False(manager.DeleteJobSearchById(id));
             Assert.Null(manager.GetJobSearchPreviewById(id));
@@ -134,7 +136,9 @@ namespace MilaRia.Tests
             Assert.Contains(new CommendJobSearchManager().GetCommendJobSearch(company.D_Id), m => m.D_Id == js);
 
             var release = new ReleaseJob { D_Id = new ReleaseJobManager().GetAllReleaseJobByCompanyId(company.D_Id).Single().D_Id };
-            var invited = new InvitedToInterview { JobSearch = new JobSearch { D_Id = js }, ReleaseJob = release };
+            // 邀请面试的界面按 GetJobSearchById 读出的 D_Import 选导入用户的邮件（带账号和密码）
+            var invited = new InvitedToInterview { JobSearch = new JobSearchManager().GetJobSearchById(js), ReleaseJob = release };
+            Assert.True(invited.JobSearch.D_Import);
             Assert.True(new InvitedToInterviewManager().InsertInvitedToInterview(invited));
             InvitedToInterviewEmail mail = new InvitedToInterviewEmailManager().GetEmailBodyByInvitedToInterviewForImportUser(invited);
             Assert.Equal("ding@example.com", mail.D_Email);

@@ -187,8 +187,7 @@ namespace BelreDex.Background
                 }
                 else
                 {
-                    // The default is 25 days before today, not 25 years.
-                    impJob.Birthday = DateTime.Now.AddDays(-25);
+                    impJob.Birthday = DateTime.Now.AddYears(-25);
                 }
 
                 string idCardCity = Convert.ToString(((Excel.Range)xlSheet.get_Range(xlSheet.Cells[n, 3], xlSheet.Cells[n, 3])).Value);
