@@ -11,7 +11,7 @@ using Xunit;
 namespace MilaRia.Tests
 {
     /// <summary>
-    /// db/ 的函数和存储过程：经第一次提交的 Manager 调用，走 SQL Server 替身到 MariaDB
+    /// db/ 的函数、存储过程和各界面的数据操作：经第一次提交的 Manager 调用，走 SQL Server 替身到 MariaDB
     /// </summary>
     public class ProcedureTests
     {
@@ -86,6 +86,91 @@ namespace MilaRia.Tests
 
             Assert.True(new msg_MessageManager().InsertMessage(new msg_Message { D_MessageType = "系统", SendUser = new User { D_Id = uid }, ReceiverUser = new User { D_Id = uid }, D_Content = "你好" }));
             Assert.Equal("你好", new msg_MessageManager().GetAllMessageByUserId(uid).Single().D_Content);
+        }
+
+        [Fact]
+        public void JobSearchFramePages_SaveSelfInfoWillWorkExp_PreviewShowsThem()
+        {
+            int uid = Register("write", 1);
+            var manager = new JobSearchManager();
+            JobSearch jobSearch = manager.GetJobSearchById(manager.InsertJobSearch(uid));
+
+            // FrmJobSearchSelfInfo.SaveSelfInfo
+            Assert.True(new JobSearchSelfInfoManager().UpdateJobSearchSalfInfoById(new JobSearchSelfInfo { User = new UserManager().GetUserByUserName("write" + Tag), D_Name = "赵" + Tag, Sex = "女", D_Height = 165, D_Birthday = new DateTime(1990, 5, 1), D_Wedlock = "未婚", CredentialsType = new CredentialsTypeManager().GetCredentialsTypeById(1), D_CredentialsNumber = "510100199005010000", D_IDCardAddressCityId = new CityManager().GetCityById(5101), D_NowAddressCityId = new CityManager().GetCityById(5101), D_ContactTypeAndContent = "手机13900000000", D_DetailAddress = "高新区", D_Post = 610000, D_Blog = "", D_QQ = "10000", D_Email = "zhao@example.com" }, jobSearch.JobSearchSelfInfo.D_Id));
+            // FrmJobSearchWill.SaveWill
+            Assert.True(new JobSearchWillManager().UpdateJobSearchWillById(new JobSearchWill { D_Id = new JobSearchWillManager().GetJobSearchWillByJobSearchId(jobSearch.D_Id).D_Id, D_IndustryIds = "1", D_CityIds = "5101", D_JobTypeThreeLevelIds = "4|5", D_WorkNatureIds = "1", TreatmentMoney = new TreatmentMoneyManager().GetTreatmentMoneyById(5) }));
+            // FrmJobWorkExperience.SaveWorkExp，第 1 项
+            Assert.True(new JobSearchWorkExpManager().UpdateJobSearchWorkExpById(new JobSearchWorkExp { D_Id = MilariaUtil.GetStringTools.GetInt(jobSearch.D_JobSearchWorkExpId, 1), D_StartDate = new DateTime(2012, 7, 1), D_EndDate = new DateTime(2015, 6, 30), D_CompanyName = "某公司", CompanyType = new CompanyType { D_Id = 2 }, Industry = new Industry { D_Id = 1 }, D_MoneyByMonth = "3000-5000", D_WorkSynopsis = "开发" }));
+
+            PreviewJobSearch preview = manager.GetJobSearchPreviewById(jobSearch.D_Id);
+            Assert.Equal("赵" + Tag, preview.D_SelfInfoName);
+            Assert.Equal("女", preview.D_SelfInfoSex);
+            Assert.Equal(new DateTime(1990, 5, 1), preview.D_SelfInfoBirthday.Date);
+            Assert.Equal("zhao@example.com", preview.D_SelfInfoEmail);
+            Assert.Equal("4|5", preview.D_WillJobTypeThreeLevelIds);
+            Assert.Equal(5, preview.D_WillTreatmentMoneyId);
+            Assert.Equal("某公司", preview.D_WorkExpCompanyName1);
+            Assert.Equal(new DateTime(2012, 7, 1), preview.D_WorkExpStartDate1);
+            Assert.Equal(DateTime.MinValue, preview.D_WorkExpStartDate2);
+        }
+
+        /// <summary>注册企业用户并填公司信息，返回用户 Id</summary>
+        private static int RegisterCompany(string name)
+        {
+            int uid = Register(name, 2);
+            Assert.True(new CompanyInfoManager().InsertOrUpdateCompanyInfo(new CompanyInfo { User = new User { D_Id = uid }, D_CompanyName = name + Tag, CompanyType = new CompanyType { D_Id = 1 }, Industry = new Industry { D_Id = 1 }, CompanyScale = new CompanyScale { D_Id = 2 }, D_Address = "5100|5101" }));
+            return uid;
+        }
+
+        /// <summary>按 FrmReleaseJob.SaveReleaseJob 的方式发布一个职位</summary>
+        private static void PostJob(string userName, string jobName)
+        {
+            var job = new ReleaseJob { User = new UserManager().GetUserByUserName(userName + Tag), D_JobName = jobName + Tag, WorkNature = new WorkNatureManager().GetWorkNatureById(1), D_RecruitmentNumber = 2, D_CityId = 5101, D_DetailedAddress = "高新区", D_JobType = "2|3|4", EducationLevel = new EducationLevelManager().GetEducationLevelById(5), WorkExperience = new WorkExperienceManager().GetWorkExperienceById(3), TreatmentMoney = new TreatmentMoneyManager().GetTreatmentMoneyById(5), D_MinAge = 20, D_MaxAge = 40, D_Sex = "不限", D_StartDate = DateTime.Today, D_EndDate = DateTime.Today.AddMonths(1), D_JobSynopsis = "职位简介", D_ExperienceSynopsis = "", D_TreatmentSynopsis = "", D_Contact = "李经理", D_ContactQQ = "", D_ContactPhone = "028-12345678", D_MobilePhone = "", D_ContactEmail = "hr@example.com", D_InterviewAddress = "" };
+            job.CompanyInfo = new CompanyInfoManager().GetCompanyInfoByUserId(job.User.D_Id);
+            Assert.True(new ReleaseJobManager().InsertReleaseJob(job));
+        }
+
+        [Fact]
+        public void ReleaseJob_ListedInJobManager_StopRestartDelete()
+        {
+            int uid = RegisterCompany("post");
+            PostJob("post", "甲职位");
+            PostJob("post", "乙职位");
+            int companyId = new CompanyInfoManager().GetCompanyInfoByUserId(uid).D_Id;
+            var jobs = new JobManagerManager();
+            List<JobManager> List() => jobs.GetAllJobManagerByCompanyId(companyId, ReleaseJob_ImportStatus.All);
+            Assert.Equal(new[] { "甲职位" + Tag, "乙职位" + Tag }, List().OrderBy(j => j.D_Id).Select(j => j.D_JobName));
+            Assert.All(List(), j => Assert.Equal("正在发布", j.D_State));
+
+            // 右键菜单：暂停发布、正在发布、删除
+            int first = List().Min(j => j.D_Id);
+            Assert.True(jobs.UpdateStateById(new JobManager { D_Id = first, D_State = "暂停发布" }));
+            JobManager stopped = List().Single(j => j.D_Id == first);
+            Assert.Equal("暂停发布", stopped.D_State);
+            Assert.True(stopped.D_EndDate < DateTime.Now);
+            Assert.True(jobs.UpdateStateById(new JobManager { D_Id = first, D_State = "正在发布" }));
+            Assert.True(List().Single(j => j.D_Id == first).D_EndDate > DateTime.Now.AddYears(49));
+            Assert.True(jobs.DeleteJobById(first));
+            Assert.Equal("乙职位" + Tag, List().Single().D_JobName);
+        }
+
+        [Fact]
+        public void AuditCompanyUser_JobShowsInHotJobsOnlyAfterAudit()
+        {
+            int uid = RegisterCompany("audit");
+            PostJob("audit", "丙职位");
+            var hotJobs = new CompanyJobListManager();
+            var audit = new AuditCompanyUserManager();
+            bool InList(AuditStatusAsSQL status) => audit.GetAuditCompanyUserListBySearch("audit" + Tag, status, 20, 1, out int rows).Any(u => u.D_Id == uid);
+
+            Assert.Null(hotJobs.GetAllCompanyJobList("丙职位" + Tag, 80, 1));   // 空页为 null
+            Assert.True(InList(AuditStatusAsSQL.False));
+            Assert.False(InList(AuditStatusAsSQL.True));
+
+            Assert.True(new AuditCommonUserManager().AuditCommonUserByUserId(uid, AuditStatusAsSQL.True));
+            Assert.Equal("audit" + Tag, hotJobs.GetAllCompanyJobList("丙职位" + Tag, 80, 1).Single().D_CompanyName);
+            Assert.False(InList(AuditStatusAsSQL.False));
+            Assert.True(InList(AuditStatusAsSQL.True));
         }
 
         [Fact]
