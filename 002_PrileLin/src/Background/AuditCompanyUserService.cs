@@ -64,7 +64,7 @@ WHERE (t1.D_Id LIKE @searchValue OR
                         D_CompanyName = row["D_CompanyName"] == DBNull.Value ? string.Empty : (string)row["D_CompanyName"],
                         D_UserName = (string)row["D_UserName"],
                         D_Password = (string)row["D_Password"],
-                        D_AuditStatus = (bool)row["D_Audit"]
+                        D_AuditStatus = row["D_Audit"] != DBNull.Value && (bool)row["D_Audit"]
                     };
 
                     auditCompanyList.Add(acUser);
