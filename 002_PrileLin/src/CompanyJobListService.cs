@@ -89,7 +89,7 @@ namespace PrileLin
             selectValue = "%" + selectValue + "%";
             // The city is joined on the last four characters of D_CityId, the same way as in the
             // page query.
-            string sql = "SELECT COUNT(*) FROM ReleaseJob t1 LEFT JOIN CompanyInfo t2     ON t1.D_CompanyInfoId = t2.D_Id LEFT JOIN City t3     ON RIGHT(t1.D_CityId,4) = t3.D_Id WHERE (t1.D_JobName LIKE @selectValue  OR D_CompanyName LIKE @selectValue OR t3.D_CityName LIKE @selectValue) AND t1.D_EndDate > getdate()";
+            string sql = "SELECT COUNT(*) FROM ReleaseJob t1 LEFT JOIN CompanyInfo t2     ON t1.D_CompanyInfoId = t2.D_Id LEFT JOIN City t3     ON RIGHT(t1.D_CityId,4) = t3.D_Id LEFT JOIN UserSelfInfo t4 ON t1.D_UId = t4.D_UId WHERE t4.D_Audit = 1 AND (t1.D_JobName LIKE @selectValue  OR D_CompanyName LIKE @selectValue OR t3.D_CityName LIKE @selectValue) AND t1.D_EndDate > getdate()";
             DBHelper.Parameter pSelectValue = new DBHelper.Parameter("@selectValue", selectValue);
             return (int)DBHelper.ExecuteScalar(sql, pSelectValue);
         }
