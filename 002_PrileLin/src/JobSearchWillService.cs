@@ -46,7 +46,7 @@ namespace PrileLin
         public DradaLia.JobSearchWill GetJobSearchWillByJobSearchId(int jobSearchId)
         {
             // LEFT JOIN: if the JobSearch row exists but has no matching wish, the row comes back
-            // with all t2 columns null, and the (int) cast of D_Id then throws.
+            // with all t2 columns null, and null is returned.
             string tSql = "SELECT t2.* FROM JobSearch t1 LEFT JOIN JobSearchWill t2 ON t1.D_JobSearchWillId = t2.D_Id WHERE t1.D_Id = @jobSearchId";
             DBHelper.Parameter paras = new DBHelper.Parameter("@jobSearchId", jobSearchId);
             return GetJobSearchWillBySQL(tSql, paras);
@@ -58,7 +58,7 @@ namespace PrileLin
             // Only the first row is mapped; any further rows are ignored.
             DataTable dt = DBHelper.ExecuteAsDataTable(tSql, pArray);
             DradaLia.JobSearchWill jobSearchWill = null;
-            if (dt.Rows.Count > 0)
+            if (dt.Rows.Count > 0 && dt.Rows[0]["D_Id"] != System.DBNull.Value)
             {
                 jobSearchWill = new DradaLia.JobSearchWill();
                 DataRow dr = dt.Rows[0];
