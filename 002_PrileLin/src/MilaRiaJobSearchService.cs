@@ -91,7 +91,8 @@ namespace PrileLin
                         // The job type name comes from the criteria that produced the match. When
                         // a seeker matches several jobs, the first job processed supplies the
                         // name.
-                        milaRiaJobSearch.JobTypeTwoLevel = new JobTypeTwoLevelService().GetJobTypeTwoLevelById(exSqlWhere.JobTypeTwoId).D_JobTypeName;
+                        var jobTypeTwoLevel = new JobTypeTwoLevelService().GetJobTypeTwoLevelById(exSqlWhere.JobTypeTwoId);
+                        milaRiaJobSearch.JobTypeTwoLevel = jobTypeTwoLevel == null ? string.Empty : jobTypeTwoLevel.D_JobTypeName;
                         // This linear scan over the results makes deduplication quadratic in the
                         // result count.
                         if (IsNotEchoById(milariaJobListResult, milaRiaJobSearch.D_Id))
