@@ -288,6 +288,8 @@ namespace EvraRo
             // busy.
             ChangeConnectState(true);
             UId = userId;
+            connectWork.DoWork -= new DoWorkEventHandler(connectWork_DoWork);
+            connectWork.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(connectWork_RunWorkerCompleted);
             connectWork.DoWork += new DoWorkEventHandler(connectWork_DoWork);
             connectWork.RunWorkerCompleted += new RunWorkerCompletedEventHandler(connectWork_RunWorkerCompleted);
             connectWork.RunWorkerAsync();
@@ -309,10 +311,10 @@ namespace EvraRo
                 tcpc.Connect(serverIP, port);
                 //注册输入和输出流
                 NetworkStream nfs = tcpc.GetStream();
-                // Replaces the shared br and bw with this short-lived connection's streams.
-                br = new BinaryReader(nfs);
-                bw = new BinaryWriter(nfs);
-                SendMessage(message);
+                // Uses a local writer on this short-lived connection; the shared br and bw are untouched.
+                BinaryWriter anonWriter = new BinaryWriter(nfs);
+                anonWriter.Write(message);
+                anonWriter.Flush();
                 tcpc.Close();
 
             }
@@ -336,9 +338,9 @@ namespace EvraRo
             AsyncSendMessage("Logout," + UId);
             isExit = true;
             //停止流
-            br.Close();
-            bw.Close();
-            client.Close();
+            if (br != null) br.Close();
+            if (bw != null) bw.Close();
+            if (client != null) client.Close();
         }
         #endregion
 
