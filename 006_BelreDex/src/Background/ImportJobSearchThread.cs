@@ -125,7 +125,10 @@ namespace BelreDex.Background
             impList = new List<ImportJobSearch>();
             //新建EXCEL操作对象
             Excel.ApplicationClass excel = new Excel.ApplicationClass();
-            Excel.Workbook xlWorkbook = excel.Workbooks.Open(excelFilePath, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            Excel.Workbook xlWorkbook = null;
+            try
+            {
+            xlWorkbook = excel.Workbooks.Open(excelFilePath, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
             Excel.Worksheet xlSheet = (Excel.Worksheet)xlWorkbook.Worksheets[1];
             Excel.Range range = (Excel.Range)xlSheet.Cells[1, 1];
 
@@ -164,25 +167,30 @@ namespace BelreDex.Background
 
                 ImportJobSearch impJob = new ImportJobSearch();
 
-                // Value.ToString() throws on an empty cell, so name, sex (column 5) and education
-                // (column 15) must be filled.
+                // Value.ToString() throws on an empty cell, so name must be filled; sex (column 5)
+                // and education (column 15) may be empty.
                 string getName = ((Excel.Range)xlSheet.get_Range(xlSheet.Cells[n, 1], xlSheet.Cells[n, 1])).Value.ToString();
                 impJob.Name = getName;
 
                 object getBirthday = ((Excel.Range)xlSheet.get_Range(xlSheet.Cells[n, 2], xlSheet.Cells[n, 2])).Value;
-                // Only values of up to two characters are read; a number is taken as an age in
-                // years, for example 30 gives today minus 30 years. Longer values, such as full
-                // dates, fall through to the default.
-                if (Convert.ToString(getBirthday) != "" && getBirthday.ToString().Length <= 2)
+                // A number of up to two characters is taken as an age in years, for example 30
+                // gives today minus 30 years. Other values are read as dates; values that are not
+                // dates fall through to the default.
+                if (Convert.ToString(getBirthday) != "")
                 {
-                    if (NumberCheck.IsNumber(getBirthday.ToString()))
+                    DateTime birthday;
+                    if (getBirthday.ToString().Length <= 2 && NumberCheck.IsNumber(getBirthday.ToString()))
                     {
                         int age = Convert.ToInt32(getBirthday);
                         impJob.Birthday = DateTime.Now.AddYears(-age);
                     }
+                    else if (DateTime.TryParse(getBirthday.ToString(), out birthday))
+                    {
+                        impJob.Birthday = birthday;
+                    }
                     else
                     {
-                        impJob.Birthday = Convert.ToDateTime(getBirthday);
+                        impJob.Birthday = DateTime.Now.AddDays(-25);
                     }
                 }
                 else
@@ -217,7 +225,7 @@ namespace BelreDex.Background
                     impJob.NowCity = nC == null ? new CityManager().GetCityByCityName("成都") : nC;
                 }
 
-                string sex = ((Excel.Range)xlSheet.get_Range(xlSheet.Cells[n, 5], xlSheet.Cells[n, 5])).Value.ToString();
+                string sex = Convert.ToString(((Excel.Range)xlSheet.get_Range(xlSheet.Cells[n, 5], xlSheet.Cells[n, 5])).Value);
                 impJob.Sex = sex;
 
                 // An empty height cell leaves Height at its default; a non-numeric value stores 0.
@@ -257,7 +265,7 @@ namespace BelreDex.Background
                 string SchoolName = Convert.ToString(((Excel.Range)xlSheet.get_Range(xlSheet.Cells[n, 14], xlSheet.Cells[n, 14])).Value);
                 impJob.SchoolName = SchoolName;
 
-                string educationLevel = ((Excel.Range)xlSheet.get_Range(xlSheet.Cells[n, 15], xlSheet.Cells[n, 15])).Value.ToString();
+                string educationLevel = Convert.ToString(((Excel.Range)xlSheet.get_Range(xlSheet.Cells[n, 15], xlSheet.Cells[n, 15])).Value);
                 EducationLevel educationLevelObject = new EducationLevelManager().GetEducationLevelByName(educationLevel);
                 if (educationLevelObject == null)
                 {
@@ -384,6 +392,13 @@ namespace BelreDex.Background
             // Runs on the same worker thread as the check, so Stop can end the database import as
             // well.
             ImportToDatabase(impList);
+            }
+            finally
+            {
+                if (xlWorkbook != null)
+                    xlWorkbook.Close(false, Type.Missing, Type.Missing);
+                excel.Quit();
+            }
         }
 
         /// <summary>
