@@ -217,7 +217,7 @@ namespace BelreDex.Background
                 // Column 6 is read but not used. The scale is always looked up by id 2.
                 release.CompanyScale = new CompanyScaleManager().GetCompanyScaleById(2);
 
-                string excelWebAddressStr = ((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 7], wSheet.Cells[i, 7])).Value.ToString();
+                string excelWebAddressStr = Convert.ToString(((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 7], wSheet.Cells[i, 7])).Value);
                 if (excelWebAddressStr.IndexOf('.') != -1 && excelWebAddressStr.Length > 3)
                     release.WebAddress = excelWebAddressStr;
                 else
@@ -275,13 +275,13 @@ namespace BelreDex.Background
                 else
                     release.ContactQQ = excelQQStr;
 
-                string excelPhoneName = ((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 16], wSheet.Cells[i, 16])).Value.ToString();
+                string excelPhoneName = Convert.ToString(((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 16], wSheet.Cells[i, 16])).Value);
                 if (excelPhoneName.Length > 50 || excelPhoneName.Length < 4)
                     release.ContactPhone = string.Empty;
                 else
                     release.ContactPhone = excelPhoneName;
 
-                string excelMobilePhoneName = ((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 17], wSheet.Cells[i, 17])).Value.ToString();
+                string excelMobilePhoneName = Convert.ToString(((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 17], wSheet.Cells[i, 17])).Value);
                 if (excelMobilePhoneName.Length > 50 || excelMobilePhoneName.Length < 4)
                     release.MobilePhone = string.Empty;
                 else
@@ -306,7 +306,7 @@ namespace BelreDex.Background
                 else
                     release.TreatmentMoney = new TreatmentMoneyManager().GetTreatmentMoneyById(1);
 
-                string excelSexStr = ((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 22], wSheet.Cells[i, 22])).Value.ToString();
+                string excelSexStr = Convert.ToString(((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 22], wSheet.Cells[i, 22])).Value);
                 if (excelSexStr != "男" && excelSexStr != "女")
                     release.Sex = "不限";
                 else
