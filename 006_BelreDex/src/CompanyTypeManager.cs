@@ -75,6 +75,10 @@ namespace BelreDex
                 List<CompanyTypeConfig> companyTypeConfigList = new List<CompanyTypeConfig>();
                 foreach (string config in configFileList)
                 {
+                    if (string.IsNullOrEmpty(config.Trim()))
+                    {
+                        continue;
+                    }
 
 
                     CompanyTypeConfig companyTypeConfig = new CompanyTypeConfig();
