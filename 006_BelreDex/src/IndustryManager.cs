@@ -81,17 +81,18 @@ namespace BelreDex
             // An instance lock, so it only serializes reads through the same manager.
             lock (lockObj)
             {
-                FileStream fs = new FileStream(configFilePath, FileMode.Open);
+                FileStream fs = new FileStream(configFilePath, FileMode.Open, FileAccess.Read);
                 // Encoding.Default reads the file with the system ANSI code page.
                 StreamReader r = new StreamReader(fs, Encoding.Default);
                 string myStr = r.ReadToEnd();
                 string rowSeparator = "\r\n";
-                // Rows are split on CRLF only. A trailing blank line or an LF-only file breaks
+                // Rows are split on CRLF only. Empty rows are skipped; an LF-only file breaks
                 // parsing.
                 string[] rows = System.Text.RegularExpressions.Regex.Split(myStr, rowSeparator);
                 List<IndustryConfig> industryConfigs = new List<IndustryConfig>();
                 foreach (string s in rows)
                 {
+                    if (s.Length == 0) continue;
                     IndustryConfig industryConfig = new IndustryConfig();
                     // Each row has the form "id|kw1,kw2". A row with no "|" or a non-numeric id
                     // throws.
