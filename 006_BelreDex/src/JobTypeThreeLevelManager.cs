@@ -86,11 +86,12 @@ namespace BelreDex
                 StreamReader r = new StreamReader(fs, Encoding.Default);
                 string myStr = r.ReadToEnd();
                 string rowSeparator = "\r\n";
-                // Rows are split on CRLF only. A trailing blank line makes the next line throw.
+                // Rows are split on CRLF only. Blank rows are skipped.
                 string[] rows = System.Text.RegularExpressions.Regex.Split(myStr, rowSeparator);
                 List<JobTypeThreeLevelConfig> jobTypeThreeLevelConfigs = new List<JobTypeThreeLevelConfig>();
                 foreach (string s in rows)
                 {
+                    if (s.Trim().Length == 0) continue;
                     JobTypeThreeLevelConfig jobTypeThreeLevelConfig = new JobTypeThreeLevelConfig();
                     // Each row has the form "id|kw1,kw2". Keywords keep any surrounding spaces,
                     // which affects matching.
