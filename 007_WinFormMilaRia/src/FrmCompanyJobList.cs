@@ -168,13 +168,19 @@ namespace WinFormMilaRia
                 return;
             }
 
+            if ((int)((ComboboxItem)cboMyJobSearch.Items[cboMyJobSearch.SelectedIndex]).Tag == 0)
+            {
+                ExMsgBox.Show("您还没有简历");
+                return;
+            }
+
             List<ApplicationJob> listAppJob = new List<ApplicationJob>();
             foreach (int id in jobIdList)
             {
                 ApplicationJob appJob = new ApplicationJob();
                 appJob.JobSearch = new JobSearch();
                 appJob.JobSearch.D_Id = (int)((ComboboxItem)cboMyJobSearch.Items[cboMyJobSearch.SelectedIndex]).Tag;
-                appJob.ReleaseJob = new ReleaseJob();
+                appJob.ReleaseJob = new ReleaseJobManager().GetReleaseJobById(id);
                 appJob.ReleaseJob.D_Id = id;
 
                 listAppJob.Add(appJob);
