@@ -90,7 +90,8 @@ namespace WinFormMilaRia
                 if (thisList[number].JobSearchSelfInfo.D_HeadImage != null)
                 {
                     System.IO.MemoryStream ms = new System.IO.MemoryStream(thisList[number].JobSearchSelfInfo.D_HeadImage);
-                    jsm.HeadImage = System.Drawing.Image.FromStream(ms);
+                    using (System.Drawing.Image img = System.Drawing.Image.FromStream(ms))
+                        jsm.HeadImage = new System.Drawing.Bitmap(img);
                     ms.Close();
                     ms.Dispose();
                 }
@@ -512,6 +513,8 @@ namespace WinFormMilaRia
             bool check = jobSearchManager1.VisibleJobSearch;
             if (!new JobSearchManager().UpdateJobSearchVisible(jsId, check))
                 ExMsgBox.Show("程序出错");
+            else
+                ((JobSearch)jobSearchManager1.Tag).D_Visible = check;
         }
 
         private void jobSearchManager2_PublicJobCheckedChanged(object sender, EventArgs e)
@@ -520,6 +523,8 @@ namespace WinFormMilaRia
             bool check = jobSearchManager2.VisibleJobSearch;
             if (!new JobSearchManager().UpdateJobSearchVisible(jsId, check))
                 ExMsgBox.Show("程序出错");
+            else
+                ((JobSearch)jobSearchManager2.Tag).D_Visible = check;
         }
 
         private void jobSearchManager3_PublicJobCheckedChanged(object sender, EventArgs e)
@@ -528,6 +533,8 @@ namespace WinFormMilaRia
             bool check = jobSearchManager3.VisibleJobSearch;
             if (!new JobSearchManager().UpdateJobSearchVisible(jsId, check))
                 ExMsgBox.Show("程序出错");
+            else
+                ((JobSearch)jobSearchManager3.Tag).D_Visible = check;
         }
 
         private void jobSearchManager4_PublicJobCheckedChanged(object sender, EventArgs e)
@@ -536,6 +543,8 @@ namespace WinFormMilaRia
             bool check = jobSearchManager4.VisibleJobSearch;
             if (!new JobSearchManager().UpdateJobSearchVisible(jsId, check))
                 ExMsgBox.Show("程序出错");
+            else
+                ((JobSearch)jobSearchManager4.Tag).D_Visible = check;
         }
 
         private void jobSearchManager5_PublicJobCheckedChanged(object sender, EventArgs e)
@@ -544,6 +553,8 @@ namespace WinFormMilaRia
             bool check = jobSearchManager5.VisibleJobSearch;
             if (!new JobSearchManager().UpdateJobSearchVisible(jsId, check))
                 ExMsgBox.Show("程序出错");
+            else
+                ((JobSearch)jobSearchManager5.Tag).D_Visible = check;
         }
 
         private void jobSearchManager6_PublicJobCheckedChanged(object sender, EventArgs e)
@@ -552,6 +563,8 @@ namespace WinFormMilaRia
             bool check = jobSearchManager6.VisibleJobSearch;
             if (!new JobSearchManager().UpdateJobSearchVisible(jsId, check))
                 ExMsgBox.Show("程序出错");
+            else
+                ((JobSearch)jobSearchManager6.Tag).D_Visible = check;
         }
 
         private void jobSearchManager7_PublicJobCheckedChanged(object sender, EventArgs e)
@@ -560,6 +573,8 @@ namespace WinFormMilaRia
             bool check = jobSearchManager7.VisibleJobSearch;
             if (!new JobSearchManager().UpdateJobSearchVisible(jsId, check))
                 ExMsgBox.Show("程序出错");
+            else
+                ((JobSearch)jobSearchManager7.Tag).D_Visible = check;
         }
 
         private void jobSearchManager8_PublicJobCheckedChanged(object sender, EventArgs e)
@@ -568,6 +583,8 @@ namespace WinFormMilaRia
             bool check = jobSearchManager8.VisibleJobSearch;
             if (!new JobSearchManager().UpdateJobSearchVisible(jsId, check))
                 ExMsgBox.Show("程序出错");
+            else
+                ((JobSearch)jobSearchManager8.Tag).D_Visible = check;
         }
 
         private void jobSearchManager9_PublicJobCheckedChanged(object sender, EventArgs e)
@@ -576,6 +593,8 @@ namespace WinFormMilaRia
             bool check = jobSearchManager9.VisibleJobSearch;
             if (!new JobSearchManager().UpdateJobSearchVisible(jsId, check))
                 ExMsgBox.Show("程序出错");
+            else
+                ((JobSearch)jobSearchManager9.Tag).D_Visible = check;
         }
 
         private void jobSearchManager10_PublicJobCheckedChanged(object sender, EventArgs e)
@@ -584,6 +603,8 @@ namespace WinFormMilaRia
             bool check = jobSearchManager10.VisibleJobSearch;
             if (!new JobSearchManager().UpdateJobSearchVisible(jsId, check))
                 ExMsgBox.Show("程序出错");
+            else
+                ((JobSearch)jobSearchManager10.Tag).D_Visible = check;
         }
     }
 }
