@@ -425,17 +425,17 @@ namespace WinFormMilaRia
             if (preview.D_FLanguageReadWriteId3 > 0)
                 tempFLanguageReadWritee3 = new ProfessionalSkilledHowManager().GetProfessionalSkilledHowByIdForLocalHost(preview.D_FLanguageReadWriteId3);
 
-            // Listening ability ids are resolved through the foreign-language-type lookup, not the
-            // skill-level lookup used for read/write. The names shown come from that table.
-            ForeignLanguageType tempFLanguageHear1 = null;
-            ForeignLanguageType tempFLanguageHear2 = null;
-            ForeignLanguageType tempFLanguageHear3 = null;
+            // Listening ability ids are resolved through the same skill-level lookup used for
+            // read/write. The names shown come from that table.
+            ProfessionalSkilledHow tempFLanguageHear1 = null;
+            ProfessionalSkilledHow tempFLanguageHear2 = null;
+            ProfessionalSkilledHow tempFLanguageHear3 = null;
             if (preview.D_FLanguageHearId1 > 0)
-                tempFLanguageHear1 = new ForeignLanguageTypeManager().GetForeignLanguageTypeByIdForLocalHost(preview.D_FLanguageHearId1);
+                tempFLanguageHear1 = new ProfessionalSkilledHowManager().GetProfessionalSkilledHowByIdForLocalHost(preview.D_FLanguageHearId1);
             if (preview.D_FLanguageHearId2 > 0)
-                tempFLanguageHear2 = new ForeignLanguageTypeManager().GetForeignLanguageTypeByIdForLocalHost(preview.D_FLanguageHearId2);
+                tempFLanguageHear2 = new ProfessionalSkilledHowManager().GetProfessionalSkilledHowByIdForLocalHost(preview.D_FLanguageHearId2);
             if (preview.D_FLanguageHearId3 > 0)
-                tempFLanguageHear3 = new ForeignLanguageTypeManager().GetForeignLanguageTypeByIdForLocalHost(preview.D_FLanguageHearId3);
+                tempFLanguageHear3 = new ProfessionalSkilledHowManager().GetProfessionalSkilledHowByIdForLocalHost(preview.D_FLanguageHearId3);
             lblLanguageAbility.Text = string.Empty;
             // A language line is written only when its language type was found. The read/write and
             // listening levels may still be blank inside it.
