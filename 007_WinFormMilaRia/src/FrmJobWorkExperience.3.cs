@@ -158,7 +158,7 @@ namespace WinFormMilaRia
         /// </summary>
         private void dtpWorkExp_StartDate3_ValueChanged(object sender, EventArgs e)
         {
-            if (dtpWorkExp_StartDate3.Value.CompareTo(dtpWorkExp_EndDate2.Value) > -1)
+            if (dtpWorkExp_StartDate3.Value.CompareTo(dtpWorkExp_EndDate3.Value) > -1)
                 picWorkExp_StartDate3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
                 picWorkExp_StartDate3.Image = Image.FromFile("Images/Validate/Allow.gif");
@@ -168,7 +168,7 @@ namespace WinFormMilaRia
         /// </summary>
         private void dtpWorkExp_EndDate3_ValueChanged(object sender, EventArgs e)
         {
-            if (dtpWorkExp_StartDate3.Value.CompareTo(dtpWorkExp_EndDate2.Value) > -1)
+            if (dtpWorkExp_StartDate3.Value.CompareTo(dtpWorkExp_EndDate3.Value) > -1)
                 picWorkExp_StartDate3.Image = Image.FromFile("Images/Validate/Disallow.gif");
             else
                 picWorkExp_StartDate3.Image = Image.FromFile("Images/Validate/Allow.gif");
