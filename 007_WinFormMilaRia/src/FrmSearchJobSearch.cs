@@ -59,6 +59,7 @@ namespace WinFormMilaRia
 
         private void btnSelect_Click(object sender, EventArgs e)
         {
+            pageIndex = 1;
             LoadDataBySearchValue(this.txtSelectValue.Text.Trim());
         }
 
