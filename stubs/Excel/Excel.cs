@@ -10,6 +10,9 @@ namespace Excel
     public class ApplicationClass
     {
         public Workbooks Workbooks { get; } = new Workbooks();
+
+        /// <summary>No Excel process runs here, so there is nothing to end.</summary>
+        public void Quit() { }
     }
 
     public class Workbooks
@@ -41,6 +44,9 @@ namespace Excel
     {
         internal Workbook(Sheets sheets) { Worksheets = sheets; }
         public Sheets Worksheets { get; }
+
+        /// <summary>The sheets were read into memory and the file closed on Open; nothing is saved.</summary>
+        public void Close(object SaveChanges, object Filename, object RouteWorkbook) { }
     }
 
     public class Sheets

@@ -190,7 +190,7 @@ namespace BelreDex.Background
                     }
                     else
                     {
-                        impJob.Birthday = DateTime.Now.AddDays(-25);
+                        impJob.Birthday = DateTime.Now.AddYears(-25);
                     }
                 }
                 else
