@@ -94,7 +94,7 @@ namespace PrileLin
                 jobInfo.User = new UserService().GetUserById((int)row["D_Uid"]);
                 jobInfo.D_Name = Convert.ToString(row["D_Name"]);
                 jobInfo.Sex = Convert.ToString(row["D_Sex"]);
-                jobInfo.D_Height = ReadValue(row["D_Height"], jobInfo.D_Height);
+                jobInfo.D_Height = (int)row["D_Height"];
                 jobInfo.D_Birthday = row["D_Birthday"] == DBNull.Value? Convert.ToDateTime(null): (DateTime)row["D_Birthday"];
                 jobInfo.D_Wedlock = Convert.ToString(row["D_Wedlock"]);
                 int credentialsTypeId = row["D_CredentialsTypeId"] == DBNull.Value? Convert.ToInt32(null) : (int)row["D_CredentialsTypeId"];
@@ -115,14 +115,6 @@ namespace PrileLin
             }
 
             return jobInfo;
-        }
-
-        private static T ReadValue<T>(object value, T fallback)
-        {
-            if (value == null || value == DBNull.Value)
-                return fallback;
-            Type target = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
-            return (T)Convert.ChangeType(value, target);
         }
     }
 }
