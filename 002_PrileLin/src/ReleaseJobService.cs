@@ -136,6 +136,7 @@ namespace PrileLin
                 releaseJob.D_MobilePhone = dr["D_MobilePhone"] == System.DBNull.Value ? string.Empty : (string)dr["D_MobilePhone"];
                 releaseJob.D_ContactEmail = dr["D_ContactEmail"] == System.DBNull.Value ? string.Empty : (string)dr["D_ContactEmail"];
                 releaseJob.D_InterviewAddress = dr["D_InterviewAddress"] == System.DBNull.Value ? string.Empty : (string)dr["D_InterviewAddress"];
+                releaseJob.D_Import = (bool)dr["D_Import"];
             }
 
             return releaseJob;
