@@ -283,9 +283,9 @@ namespace EvraRo
         {
             LogManager.WriteLog(LogFile.Message, "开始连接TCP服务器");
             // The state is reported as connected before the connect finishes;
-            // connectWork_RunWorkerCompleted reports false on failure. Handlers are attached on
-            // every call, and RunWorkerAsync throws InvalidOperationException while the worker is
-            // busy.
+            // connectWork_RunWorkerCompleted reports false on failure. Handlers are detached before
+            // they are attached, so each is attached once, and RunWorkerAsync throws
+            // InvalidOperationException while the worker is busy.
             ChangeConnectState(true);
             UId = userId;
             connectWork.DoWork -= new DoWorkEventHandler(connectWork_DoWork);
