@@ -116,10 +116,13 @@ namespace BelreDex.Background
             //每次检验前清空列表
             impList = new List<ImportReleaseJob>();
 
-            // The Excel instance, workbook and COM objects opened here are not closed or released
-            // anywhere in this method.
+            // The workbook is closed and Excel quit in the finally block below, also when Stop
+            // ends the thread.
             Excel.ApplicationClass excelApp = new Excel.ApplicationClass();
-            Excel.Workbook wBook = excelApp.Workbooks.Open(excelFilePath);
+            Excel.Workbook wBook = null;
+            try
+            {
+            wBook = excelApp.Workbooks.Open(excelFilePath);
             Excel.Worksheet wSheet = (Excel.Worksheet)wBook.Worksheets[1];
             Excel.Range range = (Excel.Range)wSheet.Cells[1, 1];
             int rowIndex = 1;
@@ -391,6 +394,13 @@ namespace BelreDex.Background
             SiftReleaseJobList(ref impList);
 
             ImportToDatabase(impList);
+            }
+            finally
+            {
+                if (wBook != null)
+                    wBook.Close(false, Type.Missing, Type.Missing);
+                excelApp.Quit();
+            }
         }
 
         /// <summary>
