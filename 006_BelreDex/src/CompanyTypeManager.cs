@@ -65,7 +65,7 @@ namespace BelreDex
 
             lock (lockObj)
             {
-                FileStream fs = new FileStream(configFilePath, System.IO.FileMode.Open); //打开文件配置文件
+                FileStream fs = new FileStream(configFilePath, System.IO.FileMode.Open, FileAccess.Read); //打开文件配置文件
                 StreamReader sr = new StreamReader(fs, System.Text.Encoding.Default);
 
                 string str = sr.ReadToEnd();

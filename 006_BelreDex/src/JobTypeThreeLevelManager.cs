@@ -81,7 +81,7 @@ namespace BelreDex
             }
             lock (lockObj)
             {
-                FileStream fs = new FileStream(configFilePath, FileMode.Open);
+                FileStream fs = new FileStream(configFilePath, FileMode.Open, FileAccess.Read);
                 // Encoding.Default reads the file with the system ANSI code page.
                 StreamReader r = new StreamReader(fs, Encoding.Default);
                 string myStr = r.ReadToEnd();
