@@ -69,7 +69,8 @@ namespace PrileLin
                         // This is the date of this query, not a stored update date.
                         searchModel.UpdateDate = DateTime.Now.ToString("yyyy.MM.dd");
                         // The job type name comes from the posting that first matched this seeker.
-                        searchModel.JobTypeTwoLevel = new JobTypeTwoLevelService().GetJobTypeTwoLevelById(model.JobTypeTwoId).D_JobTypeName;
+                        var jobTypeTwoLevel = new JobTypeTwoLevelService().GetJobTypeTwoLevelById(model.JobTypeTwoId);
+                        searchModel.JobTypeTwoLevel = jobTypeTwoLevel == null ? string.Empty : jobTypeTwoLevel.D_JobTypeName;
                         // A seeker matched by several postings is kept once, with the fields from
                         // the first match.
                         if (IsNotEchoById(returnList, searchModel.D_Id))
