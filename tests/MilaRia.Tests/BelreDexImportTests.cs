@@ -28,7 +28,9 @@ namespace MilaRia.Tests
             string[] Row(string company, string email) => new[] { company, "成都", "500", "软件", "民企", "50-99人", "www.example.com",
                 "公司简介", email, "五险一金", "绵阳", "3-4年", "全职", "职位描述", "123456789", "028-12345678", "13800000000", "李经理",
                 null, null, "2500", "男", "本科", "3", "程序员", "职位简介", "软件工程师", "成都市高新区" };
-            string file = WriteXlsx(Row("公司名称", "邮箱"), Row("甲" + tag, "hr@a.example.com"), Row("乙" + tag, "hr#b.example.com"), Row("丙" + tag, "hr@c.example.com"));
+            string[] blanks = Row("丙" + tag, "hr@c.example.com");
+            blanks[6] = blanks[15] = blanks[16] = blanks[21] = null;   // 网址、电话、手机、性别可空
+            string file = WriteXlsx(Row("公司名称", "邮箱"), Row("甲" + tag, "hr@a.example.com"), Row("乙" + tag, "hr#b.example.com"), blanks);
 
             var import = new ImportReleaseJobThread(file);
             import.Start();
@@ -46,19 +48,32 @@ namespace MilaRia.Tests
             string tag = (DateTime.Now.Ticks % 1000000).ToString();
             string[] Row(string name, string age = "30") => new[] { name, age, "成都", "绵阳", "男", "175", "未婚", "手机", ",", "13900000000", "高新区", null, null,
                 "四川大学", "本科", "全职|兼职", "软件", "成都", "程序员|测试", "自我评价", "工作经历", "项目经历", "12345678", "a@example.com" };
-            string file = WriteXlsx(Row("姓名"), Row("张" + tag), Row("王" + tag), Row("李" + tag, null));
+            string[] blanks = Row("赵" + tag, "1990-05-01");
+            blanks[4] = blanks[14] = null;   // 性别、学历可空
+            string file = WriteXlsx(Row("姓名"), Row("张" + tag), Row("王" + tag), Row("李" + tag, null), blanks);
 
             var import = new ImportJobSearchThread(file, null);
             import.Start();
             WaitFor(() => import.ImportState == "任务完成");
             Assert.Equal("任务完成", import.ImportState);
 
-            Assert.Equal(3, Convert.ToInt32(DBHelper.ExecuteScalar("SELECT COUNT(*) FROM JobSearchSelfInfo WHERE D_Name LIKE @n",
+            Assert.Equal(4, Convert.ToInt32(DBHelper.ExecuteScalar("SELECT COUNT(*) FROM JobSearchSelfInfo WHERE D_Name LIKE @n",
                 new DBHelper.Parameter("@n", "%" + tag))));
-            // 年龄为空时按 25 岁算生日
-            DateTime birthday = Convert.ToDateTime(DBHelper.ExecuteScalar("SELECT D_Birthday FROM JobSearchSelfInfo WHERE D_Name = @n",
-                new DBHelper.Parameter("@n", "李" + tag)));
-            Assert.Equal(DateTime.Today.AddYears(-25), birthday.Date);
+            DateTime Birthday(string name) => Convert.ToDateTime(DBHelper.ExecuteScalar("SELECT D_Birthday FROM JobSearchSelfInfo WHERE D_Name = @n",
+                new DBHelper.Parameter("@n", name + tag))).Date;
+            // 年龄为空时按 25 岁算生日；写日期时取该日期
+            Assert.Equal(DateTime.Today.AddYears(-25), Birthday("李"));
+            Assert.Equal(new DateTime(1990, 5, 1), Birthday("赵"));
+        }
+
+        [Fact]
+        public void KeywordFiles_EndingWithNewLine_StillFindNames()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "1|软件,互联网\r\n");
+            Assert.Equal(1, new BelreDex.IndustryManager().GetIndustryByName("软件", file).D_Id);
+            Assert.Equal(1, new BelreDex.CompanyTypeManager().GetCompanyTypeByName("软件", file).D_Id);
+            Assert.Equal(1, new BelreDex.JobTypeThreeLevelManager().GetJobTypeThreeLevelByName("软件", file).D_Id);
         }
 
         private static void WaitFor(Func<bool> done)

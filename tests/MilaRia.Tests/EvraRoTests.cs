@@ -31,6 +31,7 @@ namespace MilaRia.Tests
             Assert.True(receiver.ConnectionState);
             receiver.StopConnection();
             MessageManager.exClient.StopConnection();
+            new EXClient().StopConnection();   // 没连上服务器时退出
         }
     }
 }

@@ -112,6 +112,7 @@ namespace MilaRia.Tests
             Assert.Equal("某公司", preview.D_WorkExpCompanyName1);
             Assert.Equal(new DateTime(2012, 7, 1), preview.D_WorkExpStartDate1);
             Assert.Equal(DateTime.MinValue, preview.D_WorkExpStartDate2);
+            Assert.Equal(165, new JobSearchSelfInfoManager().GetJobSearchSelfInfoById(jobSearch.JobSearchSelfInfo.D_Id).D_Height);
         }
 
         /// <summary>注册企业用户并填公司信息，返回用户 Id</summary>
@@ -164,6 +165,7 @@ namespace MilaRia.Tests
             bool InList(AuditStatusAsSQL status) => audit.GetAuditCompanyUserListBySearch("audit" + Tag, status, 20, 1, out int rows).Any(u => u.D_Id == uid);
 
             Assert.Null(hotJobs.GetAllCompanyJobList("丙职位" + Tag, 80, 1));   // 空页为 null
+            Assert.Equal(0, hotJobs.GetListCountBySelectedResult("丙职位" + Tag));   // 页数与列表同一筛选
             Assert.True(InList(AuditStatusAsSQL.False));
             Assert.False(InList(AuditStatusAsSQL.True));
 
@@ -171,6 +173,10 @@ namespace MilaRia.Tests
             Assert.Equal("audit" + Tag, hotJobs.GetAllCompanyJobList("丙职位" + Tag, 80, 1).Single().D_CompanyName);
             Assert.False(InList(AuditStatusAsSQL.False));
             Assert.True(InList(AuditStatusAsSQL.True));
+
+            // UserManager.RegisterNewUser 不建用户资料行，列表里按未审核显示
+            Assert.True(new UserManager().RegisterNewUser(new User { D_UserName = "audit" + Tag + "b", D_Password = "pw", D_UserType = new UserType { D_Id = 2 } }));
+            Assert.False(audit.GetAuditCompanyUserListBySearch("audit" + Tag + "b", AuditStatusAsSQL.All, 20, 1, out int count).Single().D_AuditStatus);
         }
 
         [Fact]
@@ -221,6 +227,8 @@ namespace MilaRia.Tests
             Assert.Contains(new CommendJobSearchManager().GetCommendJobSearch(company.D_Id), m => m.D_Id == js);
 
             var release = new ReleaseJob { D_Id = new ReleaseJobManager().GetAllReleaseJobByCompanyId(company.D_Id).Single().D_Id };
+            // 投递简历（FrmCompanyJobList）按读出的职位的 D_Import 给导入的企业发带账号的邮件
+            Assert.True(new ReleaseJobManager().GetReleaseJobById(release.D_Id).D_Import);
             // 邀请面试的界面按 GetJobSearchById 读出的 D_Import 选导入用户的邮件（带账号和密码）
             var invited = new InvitedToInterview { JobSearch = new JobSearchManager().GetJobSearchById(js), ReleaseJob = release };
             Assert.True(invited.JobSearch.D_Import);
