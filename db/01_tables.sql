@@ -1,4 +1,4 @@
--- MilaRia 数据库表（MariaDB），依据 002_PrileLin 的读写语句整理。
+-- MilaRia 数据库表（MariaDB），依据 PrileLin 的读写语句整理。
 -- 约定：int -> INT，string -> VARCHAR/TEXT (utf8mb4)，DateTime -> DATETIME，
 -- bool -> TINYINT(1)，decimal -> DECIMAL(19,4)，byte[] -> LONGBLOB，identity -> AUTO_INCREMENT。
 -- 以强制转换读取的列为 NOT NULL（或带默认值）。

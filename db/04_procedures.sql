@@ -1,4 +1,4 @@
--- MilaRia 存储过程（MariaDB），依据 002_PrileLin 各调用处编写。
+-- MilaRia 存储过程（MariaDB），依据 PrileLin 各调用处编写。
 -- 约定（SQL Server 替身按名称把 RPC 参数对到这里的参数，不带 @，不区分大小写）：
 --   ExecuteStoredProcedureReturnResult 的过程带 OUT result VARCHAR(50)：'1' 成功、'0' 失败，或新记录的 Id；
 --   ExecuteStoredProcedureNonQuery 的调用方以受影响行数 > 0 判断成功：MariaDB 为 CALL 报告过程内各语句写入行数之和
