@@ -65,7 +65,7 @@ namespace BelreDex
                 foreach (string keyWord in industryConfig.D_KeyWord)
                     if (name == keyWord)
                     {
-                        return GetIndustryById(industryConfig.D_Id); ;
+                        return GetIndustryById(industryConfig.D_Id);
                     }
             // A name that matches no keyword gives null.
             return null;

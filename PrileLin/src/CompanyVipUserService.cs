@@ -26,7 +26,7 @@ namespace PrileLin
                     new DBHelper.Parameter("@scantyNumber",companyVipUser.D_ScantyNumber),
                     new DBHelper.Parameter("@statusId",companyVipUser.CompanyVipUserState.D_Id)
                 };
-                return DBHelper.ExecuteNonQuery(sql, para) > 0 ? true : false;
+                return DBHelper.ExecuteNonQuery(sql, para) > 0;
             }
             catch (Exception ex)
             {

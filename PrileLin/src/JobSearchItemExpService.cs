@@ -28,7 +28,7 @@ namespace PrileLin
             };
             // True only when at least one row changed, so an id with no matching row gives false
             // rather than an exception.
-            return DBHelper.ExecuteNonQuery(sql, para) > 0 ? true : false;
+            return DBHelper.ExecuteNonQuery(sql, para) > 0;
         }
 
         /// <summary>

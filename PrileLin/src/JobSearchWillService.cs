@@ -28,7 +28,7 @@ namespace PrileLin
                                             new DBHelper.Parameter("@willMoney",jobSearchWill.TreatmentMoney.D_Id),
                                             new DBHelper.Parameter("@id",jobSearchWill.D_Id)
                                         };
-            return DBHelper.ExecuteNonQuery(tSql, pArray) > 0 ? true : false;
+            return DBHelper.ExecuteNonQuery(tSql, pArray) > 0;
         }
 
         public DradaLia.JobSearchWill GetJobSearchWillById(int id)

@@ -78,7 +78,7 @@ namespace PrileLin
                                         };              
        // True when at least one row was inserted; a database error comes back as an exception, not
        // as false.
-       return  DBHelper.ExecuteNonQuery(tSql, pArray)>0?true:false;
+       return  DBHelper.ExecuteNonQuery(tSql, pArray) > 0;
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace WinFormMilaRia
             // A major is shown as the parent name with the child name in parentheses, for example
             // "A(B)". A null SchoolProfessionalNameTwoLevel clears the label, but a non-null one
             // must have SchoolProfessionalName set.
-            this.lblSchoolProfessional1.Text = jobSearchEducationBackground.SchoolProfessionalNameTwoLevel == null ? string.Empty : jobSearchEducationBackground.SchoolProfessionalNameTwoLevel.SchoolProfessionalName.D_Name+"("+ jobSearchEducationBackground.SchoolProfessionalNameTwoLevel.D_Name + ")"; ;
+            this.lblSchoolProfessional1.Text = jobSearchEducationBackground.SchoolProfessionalNameTwoLevel == null ? string.Empty : jobSearchEducationBackground.SchoolProfessionalNameTwoLevel.SchoolProfessionalName.D_Name+"("+ jobSearchEducationBackground.SchoolProfessionalNameTwoLevel.D_Name + ")";
             // A missing EducationLevel shows as an empty label rather than failing the load.
             this.lblEducationLevel1.Text = jobSearchEducationBackground.EducationLevel == null ? string.Empty : jobSearchEducationBackground.EducationLevel.D_EducationName;
             //加载第二个
@@ -38,7 +38,7 @@ namespace WinFormMilaRia
             this.lblStartDate2.Text = jobSearchEducationBackground1.D_StartDate.ToString("yyyy年MM月dd日");
             this.lblEndDate2.Text = jobSearchEducationBackground1.D_EndDate.ToString("yyyy年MM月dd日");
             this.lblSchoolName2.Text = jobSearchEducationBackground1.D_SchoolName;
-            this.lblSchoolProfessional2.Text = jobSearchEducationBackground1.SchoolProfessionalNameTwoLevel == null ? string.Empty : jobSearchEducationBackground1.SchoolProfessionalNameTwoLevel.SchoolProfessionalName.D_Name + "(" + jobSearchEducationBackground1.SchoolProfessionalNameTwoLevel.D_Name + ")"; ;
+            this.lblSchoolProfessional2.Text = jobSearchEducationBackground1.SchoolProfessionalNameTwoLevel == null ? string.Empty : jobSearchEducationBackground1.SchoolProfessionalNameTwoLevel.SchoolProfessionalName.D_Name + "(" + jobSearchEducationBackground1.SchoolProfessionalNameTwoLevel.D_Name + ")";
             this.lblEducationLevel2.Text = jobSearchEducationBackground1.EducationLevel == null ? string.Empty : jobSearchEducationBackground1.EducationLevel.D_EducationName;
 
             //加载第三个
@@ -47,7 +47,7 @@ namespace WinFormMilaRia
             this.lblStartDate3.Text = jobSearchEducationBackground2.D_StartDate.ToString("yyyy年MM月dd日");
             this.lblEndDate3.Text = jobSearchEducationBackground2.D_EndDate.ToString("yyyy年MM月dd日");
             this.lblSchoolName3.Text = jobSearchEducationBackground2.D_SchoolName;
-            this.lblSchoolProfessional3.Text = jobSearchEducationBackground2.SchoolProfessionalNameTwoLevel == null ? string.Empty : jobSearchEducationBackground2.SchoolProfessionalNameTwoLevel.SchoolProfessionalName.D_Name + "(" + jobSearchEducationBackground2.SchoolProfessionalNameTwoLevel.D_Name + ")"; ;
+            this.lblSchoolProfessional3.Text = jobSearchEducationBackground2.SchoolProfessionalNameTwoLevel == null ? string.Empty : jobSearchEducationBackground2.SchoolProfessionalNameTwoLevel.SchoolProfessionalName.D_Name + "(" + jobSearchEducationBackground2.SchoolProfessionalNameTwoLevel.D_Name + ")";
             this.lblEducationLevel3.Text = jobSearchEducationBackground2.EducationLevel == null ? string.Empty : jobSearchEducationBackground2.EducationLevel.D_EducationName;
 
         }
@@ -165,7 +165,7 @@ namespace WinFormMilaRia
                 this.lblWillCity2.Text = city2 == null ? string.Empty : city2.Province.D_ProvinceName + "-" + city2.D_CityName;
                 //城市3
                 City city3 = new CityManager().GetCityById(GetStringTools.GetIntOrEmpty(jobSearchWill.D_CityIds, 3));
-                this.lblWillCity3.Text = city3 == null ? string.Empty : city3.Province.D_ProvinceName + "-" + city3.D_CityName; ;
+                this.lblWillCity3.Text = city3 == null ? string.Empty : city3.Province.D_ProvinceName + "-" + city3.D_CityName;
                 //城市4
                 City city4 = new CityManager().GetCityById(GetStringTools.GetIntOrEmpty(jobSearchWill.D_CityIds, 4));
                 this.lblWillCity4.Text = city4 == null ? string.Empty : city4.Province.D_ProvinceName + "-" + city4.D_CityName;
@@ -197,13 +197,13 @@ namespace WinFormMilaRia
                 this.lblWillJob2.Text = jobTypeThreeLevel_2 == null ? string.Empty : jobTypeThreeLevel_2.JobTypeTwoLevel.JobType.D_JobTypeName + "-" + jobTypeThreeLevel_2.JobTypeTwoLevel.D_JobTypeName + "-" + jobTypeThreeLevel_2.D_JobTypeName;
                 //职位3
                 JobTypeThreeLevel jobTypeThreeLevel_3 = new JobTypeThreeLevelManager().GetJobTypeThreeLevelById(GetStringTools.GetIntOrEmpty(jobSearchWill.D_JobTypeThreeLevelIds, 3));
-                this.lblWillJob3.Text = jobTypeThreeLevel_3 == null ? string.Empty : jobTypeThreeLevel_3.JobTypeTwoLevel.JobType.D_JobTypeName + "-" + jobTypeThreeLevel_3.JobTypeTwoLevel.D_JobTypeName + "-" + jobTypeThreeLevel_3.D_JobTypeName; ;
+                this.lblWillJob3.Text = jobTypeThreeLevel_3 == null ? string.Empty : jobTypeThreeLevel_3.JobTypeTwoLevel.JobType.D_JobTypeName + "-" + jobTypeThreeLevel_3.JobTypeTwoLevel.D_JobTypeName + "-" + jobTypeThreeLevel_3.D_JobTypeName;
                 //职位4
                 JobTypeThreeLevel jobTypeThreeLevel_4 = new JobTypeThreeLevelManager().GetJobTypeThreeLevelById(GetStringTools.GetIntOrEmpty(jobSearchWill.D_JobTypeThreeLevelIds, 4));
-                this.lblWillJob4.Text = jobTypeThreeLevel_4 == null ? string.Empty : jobTypeThreeLevel_4.JobTypeTwoLevel.JobType.D_JobTypeName + "-" + jobTypeThreeLevel_4.JobTypeTwoLevel.D_JobTypeName + "-" + jobTypeThreeLevel_4.D_JobTypeName; ;
+                this.lblWillJob4.Text = jobTypeThreeLevel_4 == null ? string.Empty : jobTypeThreeLevel_4.JobTypeTwoLevel.JobType.D_JobTypeName + "-" + jobTypeThreeLevel_4.JobTypeTwoLevel.D_JobTypeName + "-" + jobTypeThreeLevel_4.D_JobTypeName;
                 //职位5
                 JobTypeThreeLevel jobTypeThreeLevel_5 = new JobTypeThreeLevelManager().GetJobTypeThreeLevelById(GetStringTools.GetIntOrEmpty(jobSearchWill.D_JobTypeThreeLevelIds, 5));
-                this.lblWillJob5.Text = jobTypeThreeLevel_5 == null ? string.Empty : jobTypeThreeLevel_5.JobTypeTwoLevel.JobType.D_JobTypeName + "-" + jobTypeThreeLevel_5.JobTypeTwoLevel.D_JobTypeName + "-" + jobTypeThreeLevel_5.D_JobTypeName; ;
+                this.lblWillJob5.Text = jobTypeThreeLevel_5 == null ? string.Empty : jobTypeThreeLevel_5.JobTypeTwoLevel.JobType.D_JobTypeName + "-" + jobTypeThreeLevel_5.JobTypeTwoLevel.D_JobTypeName + "-" + jobTypeThreeLevel_5.D_JobTypeName;
             }
             else
             {

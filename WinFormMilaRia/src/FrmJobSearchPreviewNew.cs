@@ -98,7 +98,7 @@ namespace WinFormMilaRia
             if (lblSchoolProfessionalName.Text.Length != 0)
                 lblSchoolProfessionalName.Text = lblSchoolProfessionalName.Text.Substring(0, lblSchoolProfessionalName.Text.Length - 1);
             lblIDCardCity.Text = new CityManager().GetCityByIdForLocalHost(preview.D_IDCardCityId).D_CityName;
-            lblSelfInfoHeight.Text = preview.D_SelfInfoHeight == 0 ? string.Empty : preview.D_SelfInfoHeight.ToString(); ;
+            lblSelfInfoHeight.Text = preview.D_SelfInfoHeight == 0 ? string.Empty : preview.D_SelfInfoHeight.ToString();
             lblSelfEvaluation.Text = preview.D_SelfEvaluation;
             #endregion
 

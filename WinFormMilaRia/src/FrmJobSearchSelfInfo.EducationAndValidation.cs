@@ -118,7 +118,7 @@ namespace WinFormMilaRia
                 jseb.D_SchoolName = this.txtEBackgroundSchool1.Text.Trim();
 
                 //获得专业名称二级
-                int ProfessionalName = (int)((ComboboxItem)cboEBackgroundPNameTwo1.Items[cboEBackgroundPNameTwo1.SelectedIndex]).Tag; ;
+                int ProfessionalName = (int)((ComboboxItem)cboEBackgroundPNameTwo1.Items[cboEBackgroundPNameTwo1.SelectedIndex]).Tag;
                 jseb.SchoolProfessionalNameTwoLevel = new SchoolProfessionalNameTwoLevelManager().GetSchoolProfessionalNameTwoLevelById(ProfessionalName);
                 //获得学历
                 int educationLevel = (int)((ComboboxItem)cboEBackgroundEducation1.Items[cboEBackgroundEducation1.SelectedIndex]).Tag;
@@ -144,7 +144,7 @@ namespace WinFormMilaRia
                 jseb.D_SchoolName = this.txtEBackgroundSchool2.Text.Trim();
 
                 //获得专业名称二级
-                int ProfessionalName = (int)((ComboboxItem)cboEBackgroundPNameTwo2.Items[cboEBackgroundPNameTwo2.SelectedIndex]).Tag; ;
+                int ProfessionalName = (int)((ComboboxItem)cboEBackgroundPNameTwo2.Items[cboEBackgroundPNameTwo2.SelectedIndex]).Tag;
                 jseb.SchoolProfessionalNameTwoLevel = new SchoolProfessionalNameTwoLevelManager().GetSchoolProfessionalNameTwoLevelById(ProfessionalName);
                 //获得学历
                 int educationLevel = (int)((ComboboxItem)cboEBackgroundEducation2.Items[cboEBackgroundEducation2.SelectedIndex]).Tag;
@@ -169,7 +169,7 @@ namespace WinFormMilaRia
                 jseb.D_SchoolName = this.txtEBackgroundSchool3.Text.Trim();
 
                 //获得专业名称二级
-                int ProfessionalName = (int)((ComboboxItem)cboEBackgroundPNameTwo3.Items[cboEBackgroundPNameTwo3.SelectedIndex]).Tag; ;
+                int ProfessionalName = (int)((ComboboxItem)cboEBackgroundPNameTwo3.Items[cboEBackgroundPNameTwo3.SelectedIndex]).Tag;
                 jseb.SchoolProfessionalNameTwoLevel = new SchoolProfessionalNameTwoLevelManager().GetSchoolProfessionalNameTwoLevelById(ProfessionalName);
                 //获得学历
                 int educationLevel = (int)((ComboboxItem)cboEBackgroundEducation3.Items[cboEBackgroundEducation3.SelectedIndex]).Tag;

@@ -381,7 +381,7 @@ namespace BelreDex.Background
 
                     // Progress only moves for rows that are kept; row n of a 101-row count gives
                     // (n+1)/1.01/2, which is about 50 on the last row.
-                    excelCheckSchedule = (double.Parse((n + 1).ToString()) / (double.Parse(excelRowDataCount.ToString()) / 100.0)) / 2;
+                    excelCheckSchedule = ((n + 1) / (excelRowDataCount / 100.0)) / 2;
                 }
 
 
@@ -413,7 +413,7 @@ namespace BelreDex.Background
                 // The return value is not checked, so a failed row does not stop the import.
                 int value = new ImportJobSearchManager().ImportJobSearchForOne(list[i]);
                 // Maps the rows onto 50 to 100; for example the 5th of 10 rows gives 75.
-                excelCheckSchedule = ((double.Parse((i + 1).ToString()) / (double.Parse(list.Count.ToString()) / 100.0)) / 2) + 50;
+                excelCheckSchedule = (((i + 1) / (list.Count / 100.0)) / 2) + 50;
             }
             importState = "任务完成";
         }

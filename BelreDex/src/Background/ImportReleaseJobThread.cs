@@ -380,7 +380,7 @@ namespace BelreDex.Background
 
                     // Example: i=3, rowCount=5 gives 4/5*100/2 = 40. The value is only updated for
                     // rows that are kept.
-                    excelCheckSchedule = double.Parse((i + 1).ToString()) / double.Parse(rowCount.ToString()) / (1.0 / 100) / 2;
+                    excelCheckSchedule = (double)(i + 1) / rowCount / (1.0 / 100) / 2;
                 }
             }
 
@@ -453,7 +453,7 @@ namespace BelreDex.Background
 
                 // Continues the progress from 50 to 100. Example: 2 of 4 saved gives 2/4*100/2+50
                 // = 75.
-                this.excelCheckSchedule = double.Parse((i + 1).ToString()) / double.Parse(list.Count.ToString()) / (1.0 / 100) / 2 + 50;
+                this.excelCheckSchedule = (double)(i + 1) / list.Count / (1.0 / 100) / 2 + 50;
             }
 
             this.importStatus = "任务完成";
