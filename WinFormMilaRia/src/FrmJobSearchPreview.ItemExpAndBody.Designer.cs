@@ -146,7 +146,7 @@ namespace WinFormMilaRia
             this.Name = "FrmJobSearchPreview";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "简历详情";
-            this.Load += new System.EventHandler(this.FrmJobSearchSynopsis_Load);
+            this.Load += new System.EventHandler(this.FrmJobSearchPreview_Load);
             this.expnlSelfInfo.ResumeLayout(false);
             this.SelfInfo_pnlDown.ResumeLayout(false);
             this.SelfInfo_pnlDown.PerformLayout();

@@ -353,7 +353,7 @@ namespace WinFormMilaRia
         /// contact details appear either because this user already has a download record for the
         /// résumé or because of the account type.
         /// </summary>
-        private void FrmJobSearchSynopsis_Load(object sender, EventArgs e)
+        private void FrmJobSearchPreview_Load(object sender, EventArgs e)
         {
             // Appends the résumé id to the caption the designer set. Load runs once per form
             // instance, so the id is appended once.

@@ -415,15 +415,15 @@ namespace WinFormMilaRia
             if (preview.D_FLanguageTypeId3 > 0)
                 tempForeignLanguageType3 = new ForeignLanguageTypeManager().GetForeignLanguageTypeByIdForLocalHost(preview.D_FLanguageTypeId3);
 
-            ProfessionalSkilledHow tempFLanguageReadWritee1 = null;
-            ProfessionalSkilledHow tempFLanguageReadWritee2 = null;
-            ProfessionalSkilledHow tempFLanguageReadWritee3 = null;
+            ProfessionalSkilledHow tempFLanguageReadWrite1 = null;
+            ProfessionalSkilledHow tempFLanguageReadWrite2 = null;
+            ProfessionalSkilledHow tempFLanguageReadWrite3 = null;
             if (preview.D_FLanguageReadWriteId1 > 0)
-                tempFLanguageReadWritee1 = new ProfessionalSkilledHowManager().GetProfessionalSkilledHowByIdForLocalHost(preview.D_FLanguageReadWriteId1);
+                tempFLanguageReadWrite1 = new ProfessionalSkilledHowManager().GetProfessionalSkilledHowByIdForLocalHost(preview.D_FLanguageReadWriteId1);
             if (preview.D_FLanguageReadWriteId2 > 0)
-                tempFLanguageReadWritee2 = new ProfessionalSkilledHowManager().GetProfessionalSkilledHowByIdForLocalHost(preview.D_FLanguageReadWriteId2);
+                tempFLanguageReadWrite2 = new ProfessionalSkilledHowManager().GetProfessionalSkilledHowByIdForLocalHost(preview.D_FLanguageReadWriteId2);
             if (preview.D_FLanguageReadWriteId3 > 0)
-                tempFLanguageReadWritee3 = new ProfessionalSkilledHowManager().GetProfessionalSkilledHowByIdForLocalHost(preview.D_FLanguageReadWriteId3);
+                tempFLanguageReadWrite3 = new ProfessionalSkilledHowManager().GetProfessionalSkilledHowByIdForLocalHost(preview.D_FLanguageReadWriteId3);
 
             // Listening ability ids are resolved through the same skill-level lookup used for
             // read/write. The names shown come from that table.
@@ -442,17 +442,17 @@ namespace WinFormMilaRia
             if (tempForeignLanguageType1 != null)
             {
                 lblLanguageAbility.Text += string.Format("{0} 读写能力：{1} 听说能力：{2}", tempForeignLanguageType1 == null ? string.Empty : tempForeignLanguageType1.D_Name,
-                    tempFLanguageReadWritee1 == null ? string.Empty : tempFLanguageReadWritee1.D_Name, tempFLanguageHear1 == null ? string.Empty : tempFLanguageHear1.D_Name);
+                    tempFLanguageReadWrite1 == null ? string.Empty : tempFLanguageReadWrite1.D_Name, tempFLanguageHear1 == null ? string.Empty : tempFLanguageHear1.D_Name);
             }
             if (tempForeignLanguageType2 != null)
             {
                 lblLanguageAbility.Text += string.Format("\r\n{0} 读写能力：{1} 听说能力：{2}", tempForeignLanguageType2 == null ? string.Empty : tempForeignLanguageType2.D_Name,
-                    tempFLanguageReadWritee2 == null ? string.Empty : tempFLanguageReadWritee2.D_Name, tempFLanguageHear2 == null ? string.Empty : tempFLanguageHear2.D_Name);
+                    tempFLanguageReadWrite2 == null ? string.Empty : tempFLanguageReadWrite2.D_Name, tempFLanguageHear2 == null ? string.Empty : tempFLanguageHear2.D_Name);
             }
             if (tempForeignLanguageType3 != null)
             {
                 lblLanguageAbility.Text += string.Format("\r\n{0} 读写能力：{1} 听说能力：{2}", tempForeignLanguageType3 == null ? string.Empty : tempForeignLanguageType3.D_Name,
-                    tempFLanguageReadWritee3 == null ? string.Empty : tempFLanguageReadWritee3.D_Name, tempFLanguageHear3 == null ? string.Empty : tempFLanguageHear3.D_Name);
+                    tempFLanguageReadWrite3 == null ? string.Empty : tempFLanguageReadWrite3.D_Name, tempFLanguageHear3 == null ? string.Empty : tempFLanguageHear3.D_Name);
             }
             #endregion
 

@@ -58,8 +58,8 @@ namespace WinFormMilaRia
             // Reads the Tag of the selected job item; LoadData always selects index 0 when it adds
             // any item, and the Tag is cast straight to int, so every item added to the list must
             // carry an int Tag.
-            int releseId = (int)((DradaLia.ComboboxItem)cboJobList.Items[cboJobList.SelectedIndex]).Tag;
-            DradaLia.ReleaseJob releaseJob = new BelreDex.ReleaseJobManager().GetReleaseJobById(releseId);
+            int releaseId = (int)((DradaLia.ComboboxItem)cboJobList.Items[cboJobList.SelectedIndex]).Tag;
+            DradaLia.ReleaseJob releaseJob = new BelreDex.ReleaseJobManager().GetReleaseJobById(releaseId);
             List<int> selectedJobSearchIdList = new List<int>();
             for (int i = 0; i < dgvMilaRiaJobSearch.Rows.Count; i++)
             {
