@@ -499,7 +499,8 @@ namespace WinFormMilaRia
                 // The bytes must be an image format GDI+ can decode, otherwise Image.FromStream
                 // throws ArgumentException.
                 System.IO.MemoryStream mymemorystream = new System.IO.MemoryStream(jobSearchSelfInfo.D_HeadImage);
-                picHead.Image = Image.FromStream(mymemorystream);
+                using (Image img = Image.FromStream(mymemorystream))
+                    picHead.Image = new Bitmap(img);
                 mymemorystream.Close();
                 mymemorystream.Dispose();
             }                      

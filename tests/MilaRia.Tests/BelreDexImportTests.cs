@@ -29,7 +29,8 @@ namespace MilaRia.Tests
                 "公司简介", email, "五险一金", "绵阳", "3-4年", "全职", "职位描述", "123456789", "028-12345678", "13800000000", "李经理",
                 null, null, "2500", "男", "本科", "3", "程序员", "职位简介", "软件工程师", "成都市高新区" };
             string[] blanks = Row("丙" + tag, "hr@c.example.com");
-            blanks[6] = blanks[15] = blanks[16] = blanks[21] = null;   // 网址、电话、手机、性别可空
+            // 注册资金、规模、网址、电话、手机、性别、学历、招聘人数、职位类型可空
+            blanks[2] = blanks[5] = blanks[6] = blanks[15] = blanks[16] = blanks[21] = blanks[22] = blanks[23] = blanks[24] = null;
             string file = WriteXlsx(Row("公司名称", "邮箱"), Row("甲" + tag, "hr@a.example.com"), Row("乙" + tag, "hr#b.example.com"), blanks);
 
             var import = new ImportReleaseJobThread(file);

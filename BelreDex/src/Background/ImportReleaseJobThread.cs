@@ -171,7 +171,7 @@ namespace BelreDex.Background
                 }
 
                 object regritObj = ((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 3], wSheet.Cells[i, 3])).Value;
-                if (MilariaUtil.NumberCheck.IsNumber(regritObj.ToString()))
+                if (MilariaUtil.NumberCheck.IsNumber(Convert.ToString(regritObj)))
                 {
                     // Values outside the range 2 to 9999, or non-numeric values, become 100.
                     if (Convert.ToInt32(regritObj) > 1 && Convert.ToInt32(regritObj) < 10000)
@@ -216,7 +216,7 @@ namespace BelreDex.Background
                     release.CompanyType = comp;
                 }
 
-                string excelCompanyScaleStr = ((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 6], wSheet.Cells[i, 6])).Value.ToString();
+                string excelCompanyScaleStr = Convert.ToString(((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 6], wSheet.Cells[i, 6])).Value);
                 // Column 6 is read but not used. The scale is always looked up by id 2.
                 release.CompanyScale = new CompanyScaleManager().GetCompanyScaleById(2);
 
@@ -315,11 +315,11 @@ namespace BelreDex.Background
                 else
                     release.Sex = excelSexStr;
 
-                string excelEduLevelStr = ((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 23], wSheet.Cells[i, 23])).Value.ToString();
+                string excelEduLevelStr = Convert.ToString(((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 23], wSheet.Cells[i, 23])).Value);
                 release.EducationLevel = new EducationLevelManager().GetEducationLevelOrDefaultByName(excelEduLevelStr);
 
 
-                string excelRecruitNumStr = ((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 24], wSheet.Cells[i, 24])).Value.ToString();
+                string excelRecruitNumStr = Convert.ToString(((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 24], wSheet.Cells[i, 24])).Value);
                 if (MilariaUtil.NumberCheck.IsNumber(excelRecruitNumStr))
                 {
                     // Negative numbers are not rejected here. Only values of 1000 or more fall
@@ -334,9 +334,8 @@ namespace BelreDex.Background
                     release.RecruitmentNumber = 20;
                 }
 
-                string excelJobTypeStr = ((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 25], wSheet.Cells[i, 25])).Value.ToString();
-                // Never empty at this point, because Value.ToString() above has already thrown on
-                // a blank cell.
+                string excelJobTypeStr = Convert.ToString(((Excel.Range)wSheet.get_Range(wSheet.Cells[i, 25], wSheet.Cells[i, 25])).Value);
+                // A blank cell takes job type 1.
                 if (excelJobTypeStr == string.Empty)
                 {
                     release.JobTypeThreeLevel = new JobTypeThreeLevelManager().GetJobTypeThreeLevelById(1);
