@@ -54,7 +54,7 @@ namespace PrileLin
                 DataTable _tableNew = set.Tables[0];
                 foreach (DataRow _rowNew in _tableNew.Rows)
                 {
-                    string sqlSearch = "SELECT t1.D_Id,t2.D_Name,t2.D_Sex,DateDiff(yy,t2.D_Birthday,getdate()) AS D_Age, dbo.GetELevelName(t1.D_JobSearchEducationBackgroundId) AS D_ELevelName FROM JobSearch t1 LEFT JOIN JobSearchSelfInfo t2 ON t1.D_JobSearchSelfInfoId = t2.D_Id WHERE t1.D_Id = @id";
+                    string sqlSearch = "SELECT t1.D_Id,t2.D_Name,t2.D_Sex,DateDiff(yy,t2.D_Birthday,getdate()) AS D_Age, dbo.GetELevelName(t1.D_JobSearchEducationBackgroundId) AS D_ELevelName,t1.D_UpdateDate FROM JobSearch t1 LEFT JOIN JobSearchSelfInfo t2 ON t1.D_JobSearchSelfInfoId = t2.D_Id WHERE t1.D_Id = @id";
                     // One extra query per matched id, so a large match costs one round trip per
                     // seeker.
                     DataTable dt = DBHelper.ExecuteAsDataTable(sqlSearch, new DBHelper.Parameter("@id", (int)_rowNew["D_Id"]));
@@ -66,8 +66,7 @@ namespace PrileLin
                         searchModel.D_Sex = (string)_row["D_Sex"];
                         searchModel.D_Age = (int)_row["D_Age"];
                         searchModel.D_ELevelName = (string)_row["D_ELevelName"];
-                        // This is the date of this query, not a stored update date.
-                        searchModel.UpdateDate = DateTime.Now.ToString("yyyy.MM.dd");
+                        searchModel.UpdateDate = ((DateTime)_row["D_UpdateDate"]).ToString("yyyy.MM.dd");
                         // The job type name comes from the posting that first matched this seeker.
                         var jobTypeTwoLevel = new JobTypeTwoLevelService().GetJobTypeTwoLevelById(model.JobTypeTwoId);
                         searchModel.JobTypeTwoLevel = jobTypeTwoLevel == null ? string.Empty : jobTypeTwoLevel.D_JobTypeName;

@@ -25,7 +25,7 @@ namespace PrileLin
             // gaps.
             string sql = "SELECT TOP " + pageSize + @" *
                 FROM(
-                        SELECT t1.D_Id,t1.D_JobName,t2.D_CompanyName,t3.D_CityName 
+                        SELECT t1.D_Id,t1.D_JobName,t2.D_CompanyName,t3.D_CityName,t1.D_StartDate 
                         FROM ReleaseJob t1 
                         LEFT JOIN CompanyInfo t2
                             ON t1.D_CompanyInfoId = t2.D_Id
@@ -72,8 +72,7 @@ namespace PrileLin
                 cJobList.D_JobName = (string)dr["D_JobName"];
                 cJobList.D_CompanyName = dr["D_CompanyName"] == DBNull.Value ? string.Empty : (string)dr["D_CompanyName"];
                 cJobList.D_CityName = dr["D_CityName"] == DBNull.Value ? string.Empty : (string)dr["D_CityName"];
-                // The date shown is today's date, not the posting's date.
-                cJobList.D_UpdateTime = DateTime.Now.ToString("yyyy.MM.dd");
+                cJobList.D_UpdateTime = ((DateTime)dr["D_StartDate"]).ToString("yyyy.MM.dd");
                 companyJobList.Add(cJobList);
             }
             return companyJobList;

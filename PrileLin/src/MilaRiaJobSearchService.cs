@@ -74,7 +74,7 @@ namespace PrileLin
                 {
                     // Runs a separate query per matched id, so the cost grows with the number of
                     // matches across all jobs.
-                    string sqlSince = "SELECT t1.D_Id,t2.D_Name,t2.D_Sex,DateDiff(yy,t2.D_Birthday,getdate()) AS D_Age, dbo.GetELevelName(t1.D_JobSearchEducationBackgroundId) AS D_ELevelName FROM JobSearch t1 LEFT JOIN JobSearchSelfInfo t2 ON t1.D_JobSearchSelfInfoId = t2.D_Id WHERE t1.D_Id = " + (int)drr["D_Id"] + "";
+                    string sqlSince = "SELECT t1.D_Id,t2.D_Name,t2.D_Sex,DateDiff(yy,t2.D_Birthday,getdate()) AS D_Age, dbo.GetELevelName(t1.D_JobSearchEducationBackgroundId) AS D_ELevelName,t1.D_UpdateDate FROM JobSearch t1 LEFT JOIN JobSearchSelfInfo t2 ON t1.D_JobSearchSelfInfoId = t2.D_Id WHERE t1.D_Id = " + (int)drr["D_Id"] + "";
                     DataTable dtSince = DBHelper.ExecuteAsDataTable(sqlSince);
                     foreach (DataRow drs in dtSince.Rows)
                     {
@@ -86,8 +86,7 @@ namespace PrileLin
                         // be one more than the exact age before the birthday this year.
                         milaRiaJobSearch.D_Age = (int)drs["D_Age"];
                         milaRiaJobSearch.D_ELevelName = (string)drs["D_ELevelName"];
-                        // The displayed date is today's date, not a stored update time.
-                        milaRiaJobSearch.UpdateDate = DateTime.Now.ToString("yyyy.MM.dd");
+                        milaRiaJobSearch.UpdateDate = ((DateTime)drs["D_UpdateDate"]).ToString("yyyy.MM.dd");
                         // The job type name comes from the criteria that produced the match. When
                         // a seeker matches several jobs, the first job processed supplies the
                         // name.

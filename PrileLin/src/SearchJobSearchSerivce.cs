@@ -11,7 +11,7 @@ namespace PrileLin
         {
             string sql = @"
 SELECT TOP " + pageSize + @" t1.D_Id,t2.D_Name,t2.D_Sex,DateDiff(yy,t2.D_Birthday,getdate()) AS D_Age, 
-	t4.D_JobTypeName,t6.D_EducationName FROM JobSearch t1 
+	t4.D_JobTypeName,t6.D_EducationName,t1.D_UpdateDate FROM JobSearch t1 
 LEFT JOIN JobSearchSelfInfo t2 ON t2.D_Id = t1.D_JobSearchSelfInfoId 
 LEFT JOIN JobSearchWill t3 ON t3.D_Id = t1.D_JobSearchWillId 
 LEFT JOIN JobTypeThreeLevel t4 ON t4.D_Id = dbo.f_SplitForNumber(t3.D_JobTypeThreeLevelIds,'|',1) 
@@ -72,7 +72,7 @@ AND t7.D_Audit = 1";
                 js.D_Sex = row["D_Sex"] == DBNull.Value ? string.Empty : (string)row["D_Sex"];
                 js.D_Age = row["D_Age"] == DBNull.Value ? 0 : (int)row["D_Age"];
                 js.D_ELevelName = row["D_EducationName"] == DBNull.Value ? string.Empty : (string)row["D_EducationName"];
-                js.UpdateDate = DateTime.Now.ToString("yyyy.MM.dd");
+                js.UpdateDate = ((DateTime)row["D_UpdateDate"]).ToString("yyyy.MM.dd");
                 js.JobTypeTwoLevel = row["D_JobTypeName"] == DBNull.Value ? string.Empty : (string)row["D_JobTypeName"];
 
                 jsList.Add(js);

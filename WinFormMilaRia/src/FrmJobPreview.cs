@@ -38,8 +38,8 @@ namespace WinFormMilaRia
                 btnPostJobSearch2.Visible = true;
             }
 
-            // Appends today's date to the designer caption, so the form must be loaded only once.
-            lblReleaseDate.Text += DateTime.Now.ToString("yyyy-MM-dd");
+            // Appends the posting's start date to the designer caption, so the form must be loaded only once.
+            lblReleaseDate.Text += releaseJob.D_StartDate.ToString("yyyy-MM-dd");
             LoadData();
         }
 

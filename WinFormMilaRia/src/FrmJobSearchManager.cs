@@ -95,8 +95,7 @@ namespace WinFormMilaRia
                     ms.Close();
                     ms.Dispose();
                 }
-                // Shows today's date when the page is drawn, not a date read from the résumé.
-                jsm.LastTimeUpdateDate = DateTime.Now.ToString("yyyy年MM月dd日");
+                jsm.LastTimeUpdateDate = thisList[number].D_UpdateDate.ToString("yyyy年MM月dd日");
                 // Replaces the wish-record on the shared list entry with a fresh copy fetched by
                 // its id. Later uses of the same entry therefore see the fetched data.
                 thisList[number].JobSearchWill = new JobSearchWillManager().GetJobSearchWillById(thisList[number].JobSearchWill.D_Id);

@@ -170,7 +170,10 @@ namespace MilaRia.Tests
             Assert.False(InList(AuditStatusAsSQL.True));
 
             Assert.True(new AuditCommonUserManager().AuditCommonUserByUserId(uid, AuditStatusAsSQL.True));
-            Assert.Equal("audit" + Tag, hotJobs.GetAllCompanyJobList("丙职位" + Tag, 80, 1).Single().D_CompanyName);
+            DBHelper.ExecuteNonQuery("UPDATE ReleaseJob SET D_StartDate = @d WHERE D_JobName = @n", new DBHelper.Parameter("@d", new DateTime(2020, 1, 2)), new DBHelper.Parameter("@n", "丙职位" + Tag));
+            CompanyJobList listed = hotJobs.GetAllCompanyJobList("丙职位" + Tag, 80, 1).Single();
+            Assert.Equal("audit" + Tag, listed.D_CompanyName);
+            Assert.Equal("2020.01.02", listed.D_UpdateTime);   // 更新时间是职位的发布日期
             Assert.False(InList(AuditStatusAsSQL.False));
             Assert.True(InList(AuditStatusAsSQL.True));
 
@@ -223,8 +226,11 @@ namespace MilaRia.Tests
 
             CompanyInfo company = new CompanyInfoManager().GetCompanyInfoById(Convert.ToInt32(DBHelper.ExecuteScalar("SELECT D_Id FROM CompanyInfo WHERE D_CompanyName = @n", new DBHelper.Parameter("@n", "丙" + Tag))));
             Assert.Contains(company.User.D_Id, new ImportJobSearchManager().GetSendReleaseJobByJobSearch(seeker));
-            Assert.Contains(new MilaRiaJobSearchManager().GetMilaRiaJobSearch(company.D_Id), m => m.D_Id == js && m.D_ELevelName == "本科");
-            Assert.Contains(new CommendJobSearchManager().GetCommendJobSearch(company.D_Id), m => m.D_Id == js);
+            // 各简历列表的更新时间读自简历
+            DBHelper.ExecuteNonQuery("UPDATE JobSearch SET D_UpdateDate = @d WHERE D_Id = @id", new DBHelper.Parameter("@d", new DateTime(2020, 1, 2)), new DBHelper.Parameter("@id", js));
+            Assert.Contains(new MilaRiaJobSearchManager().GetMilaRiaJobSearch(company.D_Id), m => m.D_Id == js && m.D_ELevelName == "本科" && m.UpdateDate == "2020.01.02");
+            Assert.Contains(new CommendJobSearchManager().GetCommendJobSearch(company.D_Id), m => m.D_Id == js && m.UpdateDate == "2020.01.02");
+            Assert.Contains(new SearchJobSearchManager().GetJobSearchBySearch("丁" + Tag, 10, 1, out int found), m => m.D_Id == js && m.UpdateDate == "2020.01.02");
 
             var release = new ReleaseJob { D_Id = new ReleaseJobManager().GetAllReleaseJobByCompanyId(company.D_Id).Single().D_Id };
             // 投递简历（FrmCompanyJobList）按读出的职位的 D_Import 给导入的企业发带账号的邮件
