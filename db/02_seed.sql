@@ -92,7 +92,7 @@ INSERT INTO WorkNature (D_Id, D_WorkNatureName) VALUES
 (3, '实习'),
 (4, '临时');
 
--- 工作经验：3/4/5 对应 WorkExperienceManager.GetWorkExperienceByString 的 1-2、3-4、5-6 年，1 为默认
+-- 工作经验：3/4/5 对应 WorkExperienceManager.GetWorkExperienceByString 的 1-2、3-4、5 年以上，1 为默认
 INSERT INTO WorkExperience (D_Id, D_WorkExperienceName) VALUES
 (1, '不限'),
 (2, '应届毕业生'),

@@ -25,21 +25,23 @@ namespace BelreDex
 
         public WorkExperience GetWorkExperienceByString(string str)
         {
-            // Matches any digit found anywhere, checked in order 1–2, then 3–4, then 5–6. "10年"
-            // has a '1', so it maps to id 3.
-            if (str.IndexOf('1') != -1 || str.IndexOf('2') != -1)
+            // The first number in the text counts, for example 3 in "3-4年" and 10 in "10年":
+            // 1–2 maps to id 3, 3–4 to id 4, 5 or more to id 5.
+            System.Text.RegularExpressions.Match number = System.Text.RegularExpressions.Regex.Match(str, @"\d+");
+            int years = number.Success ? int.Parse(number.Value) : 0;
+            if (years == 1 || years == 2)
             {
                 return GetWorkExperienceById(3);
             }
-           if (str.IndexOf('3') != -1 || str.IndexOf('4') != -1)
+           if (years == 3 || years == 4)
             {
                 return GetWorkExperienceById(4);
             }
-           if (str.IndexOf('5') != -1 || str.IndexOf('6') != -1)
+           if (years >= 5)
             {
                 return GetWorkExperienceById(5);
             }
-            // Text with no digit from 1 to 6 maps to id 1. A null str throws before this point.
+            // Text with no number, or 0, maps to id 1. A null str throws before this point.
             return GetWorkExperienceById(1);
         }
 

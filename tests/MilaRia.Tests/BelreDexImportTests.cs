@@ -31,7 +31,9 @@ namespace MilaRia.Tests
             string[] blanks = Row("丙" + tag, "hr@c.example.com");
             // 注册资金、规模、网址、电话、手机、性别、学历、招聘人数、职位类型可空
             blanks[2] = blanks[5] = blanks[6] = blanks[15] = blanks[16] = blanks[21] = blanks[22] = blanks[23] = blanks[24] = null;
-            string file = WriteXlsx(Row("公司名称", "邮箱"), Row("甲" + tag, "hr@a.example.com"), Row("乙" + tag, "hr#b.example.com"), blanks);
+            string[] tenYears = Row("甲" + tag, "hr@a.example.com");
+            tenYears[11] = "10年";
+            string file = WriteXlsx(Row("公司名称", "邮箱"), tenYears, Row("乙" + tag, "hr#b.example.com"), blanks);
 
             var import = new ImportReleaseJobThread(file);
             import.Start();
@@ -41,6 +43,11 @@ namespace MilaRia.Tests
             Assert.Equal("共需要导入3条数据，过滤后实际导入数据为：2条数据", import.Remark);
             Assert.Equal(2, Convert.ToInt32(DBHelper.ExecuteScalar("SELECT COUNT(*) FROM ReleaseJob r JOIN CompanyInfo c ON r.D_CompanyInfoId = c.D_Id WHERE c.D_CompanyName LIKE @n",
                 new DBHelper.Parameter("@n", "%" + tag))));
+            // 工作经验按文本里的第一个数字：10年 为 5 年以上（Id 5），3-4年 为 Id 4
+            int WorkExp(string company) => Convert.ToInt32(DBHelper.ExecuteScalar("SELECT r.D_WorkExperience FROM ReleaseJob r JOIN CompanyInfo c ON r.D_CompanyInfoId = c.D_Id WHERE c.D_CompanyName = @n",
+                new DBHelper.Parameter("@n", company + tag)));
+            Assert.Equal(5, WorkExp("甲"));
+            Assert.Equal(4, WorkExp("丙"));
         }
 
         [Fact]
