@@ -279,7 +279,7 @@ namespace BelreDex.Background
 
                 string WorkNature = Convert.ToString(((Excel.Range)xlSheet.get_Range(xlSheet.Cells[n, 16], xlSheet.Cells[n, 16])).Value);
                 List<string> sArr = new List<string>();
-                // Each character of the work-type text is looked up on its own.
+                // Each "|"-separated item of the work-type text is looked up on its own.
                 for (int a = 1; a <= GetStringTools.GetStringLength(WorkNature); a++)
                 {
                     sArr.Add(GetStringTools.GetStringOrEmpty(WorkNature, a));
@@ -331,8 +331,8 @@ namespace BelreDex.Background
                 {
                     string mySTR = ((Excel.Range)xlSheet.get_Range(xlSheet.Cells[n, 19], xlSheet.Cells[n, 19])).Value.ToString();
                     string jobtypeId = string.Empty;
-                    // Each character is looked up as its own job type, and the ids are joined with
-                    // "|", for example "12|40".
+                    // Each "|"-separated name, for example "程序员|测试", is looked up as its own job
+                    // type, and the ids are joined with "|", for example "12|40".
                     for (int i1 = 0; i1 < GetStringTools.GetStringLength(mySTR); i1++)
                     {
                         jobtypeId += GetStringTools.GetStringOrEmpty(mySTR, i1 + 1);
@@ -351,8 +351,7 @@ namespace BelreDex.Background
                             impJob.WillJobTypeIds += jty.D_Id.ToString();
                         }
 
-                        // jobtypeId holds one character per pass, so it is cleared after each
-                        // lookup.
+                        // jobtypeId holds one name per pass, so it is cleared after each lookup.
                         jobtypeId = string.Empty;
                     }
                 }
